@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Gate;
+using static UHFGateDemo.Gate;
 
 namespace UHFGateDemo
 {

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using Gate;
+using static UHFGateDemo.Gate;
 
 namespace UHFGateDemo
 {
@@ -697,7 +697,7 @@ namespace UHFGateDemo
 		/// This maps device and transport return codes to status text. Any code not listed falls to
 		/// the unknown-error text.
 		/// </summary>
-		private string GetReturnCodeDesc(int cmdRet)
+		internal static string GetReturnCodeDesc(int cmdRet)
 		{
 			switch (cmdRet)
 			{

@@ -135,6 +135,71 @@ namespace UHFGateDemo
 
         [DllImport("CLIENTSDK.dll")]
         public static extern int CloseTCPConn(int iHandlePort);
+
+        /// <summary>
+        /// Writes one controller parameter block, chosen by btCmdId, with btDataLen bytes of
+        /// pData. GetControllerConfig reads the block of the same id back: pbtDataLen gives the
+        /// buffer's capacity in and the length of the block out.
+        /// </summary>
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int ConfigureController(byte btAddr, byte btCmdId, byte btDataLen, byte[] pData, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int GetControllerConfig(byte btAddr, byte btCmdId, ref byte pbtDataLen, byte[] pData, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int ClearBuffer(byte btAddr, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int GetControllerReaderConnectionStatus(byte btAddr, ref byte btReaderState, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int SetGPIO(byte btAddr, byte btOutput, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int GetGPIO(byte btAddr, ref byte btInput, int PortHandle);
+
+        /// <summary>
+        /// Each counter is 4 bytes, most significant first, in the order in, out, online, alarm.
+        /// </summary>
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int SetPersionAndAlarmInfo(byte btAddr, byte[] btInCount, byte[] btOutCount, byte[] btOnlineCount, byte[] btAlarmCount, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int GetPersionAndAlarmInfo(byte btAddr, byte[] btInCount, byte[] btOutCount, byte[] btOnlineCount, byte[] btAlarmCount, int PortHandle);
+
+        /// <summary>
+        /// The 6-byte clock is year, month, day, hour, minute and second, one byte each.
+        /// </summary>
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int SetClock(byte btAddr, byte[] btClock, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int GetClock(byte btAddr, byte[] btClock, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int SetRelay(byte btAddr, byte btRelayNumber, byte btRelayAction, byte btRelayTime, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int SetBuzzer(byte btAddr, byte btOnTime, byte btOffTime, byte btCount, byte btVolume, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int SetLED(byte btAddr, byte btOnTime, byte btOffTime, byte btCount, byte btModel, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int GetRerurnLoss(byte btAddr, byte btAntenna, ref byte btReturnLoss, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int GetDeviceMAC(byte btAddr, byte[] btMac, int PortHandle);
+
+        /// <summary>
+        /// Fills 6 bytes: type, major and minor version of each of the two RFID modules.
+        /// </summary>
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int GetReaderVersion(byte btAddr, byte[] btVersion, int PortHandle);
+
+        [DllImport("CLIENTSDK.dll")]
+        public static extern int SetBaudRate(byte btAddr, byte btBaudRate, int PortHandle);
     }
 	}
 }

@@ -411,7 +411,7 @@ namespace UHFGateDemo
         /// </summary>
         /// <param name="cmdRet"></param>
         /// <returns></returns>
-        private String GetReturnCodeDesc(int cmdRet)
+        internal static String GetReturnCodeDesc(int cmdRet)
         {
             switch (cmdRet)
             {

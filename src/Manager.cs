@@ -1,5 +1,4 @@
 using System;
-using GasAlaram;
 using System.Windows.Forms;
 
 namespace UHFGateDemo
