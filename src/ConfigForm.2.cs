@@ -878,7 +878,7 @@ namespace UHFGateDemo
             {
                 ex.ToString();
             }
-            AddCmdLog("GetNetWorkConnection", btSetconnect.Text, fCmdRet);
+            AddCmdLog("GetNetWorkConnection", btGetconnect.Text, fCmdRet);
         }
 
         private void btSetTimeout_Click(object sender, EventArgs e)

@@ -261,7 +261,7 @@ namespace UHFGateDemo
                                 break;
                         }
                     }
-                    AddCmdLog("GetIrTriggerEn", btGetIrDelay.Text, fCmdRet);
+                    AddCmdLog("GetRerurnLoss", btGetReturnloss.Text, fCmdRet);
                     // A result of 48 stops the loop, so the remaining antennas are not queried and
                     // their boxes stay empty.
                     if (fCmdRet == 48)

@@ -1210,7 +1210,7 @@ namespace UHFGateDemo
             this.TextNewConAddr.Size = new System.Drawing.Size(35, 21);
             this.TextNewConAddr.TabIndex = 1;
             this.TextNewConAddr.Text = "00";
-            this.TextNewConAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textMaskEn_KeyPress);
+            this.TextNewConAddr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextNewConAddr_KeyPress);
             // 
             // Label54
             // 

@@ -800,21 +800,15 @@ namespace UHFGateDemo
 					// The controller buffer is cleared after every accepted mode change. That
 					// call's status entry is overwritten by the SetWorkMode entry below.
 					btClearControl_Click(null, null);
-					// Mode 0 shows a read count and RSSI. Every other mode shows alarm state and
-					// blanks the fourth header. The grid must have at least four columns.
+					// Column 6 of the main grid shows a read count in mode 0 and the alarm state in
+					// every other mode, as the main window labels it on connecting.
 					if (b == 0)
 					{
-						gbView1.Columns[0].HeaderText = "序号";
-						gbView1.Columns[1].HeaderText = "EPC/TID";
-						gbView1.Columns[2].HeaderText = "次数";
-						gbView1.Columns[3].HeaderText = "RSSI";
+						gbView1.Columns[6].HeaderText = "Count";
 					}
 					else
 					{
-						gbView1.Columns[0].HeaderText = "序号";
-						gbView1.Columns[1].HeaderText = "EPC/TID";
-						gbView1.Columns[2].HeaderText = "报警状态";
-						gbView1.Columns[3].HeaderText = "";
+						gbView1.Columns[6].HeaderText = "Alarm Status";
 					}
 				}
 			}

@@ -24,13 +24,24 @@ namespace UHFGateDemo.Tests
             return (T)form.GetType().GetField(name, Members).GetValue(form);
         }
 
+        /// <summary>Clicks a button, bringing forward the tab page it stands on first.</summary>
         public static void Click(object form, string button)
         {
             object item = Get<object>(form, button);
             if (item is ToolStripItem)
+            {
                 ((ToolStripItem)item).PerformClick();
+            }
             else
+            {
+                for (Control parent = ((Control)item).Parent; parent != null; parent = parent.Parent)
+                {
+                    if (parent is TabPage)
+                        ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                }
+                Application.DoEvents();
                 ((Button)item).PerformClick();
+            }
             Application.DoEvents();
         }
 
