@@ -72,14 +72,14 @@ namespace UHFGateDemo.Tests
         [Fact]
         public void WorkModeClearsTheBufferRelabelsTheGridAndReadsBack()
         {
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             WithConfig(config =>
             {
                 Get<ComboBox>(config, "com_mode").SelectedIndex = 1;
                 Ui.Click(config, "bt_ModeSet");
                 Logged(config, "bt_ModeSet");
             });
-            Assert.Contains(Gate.Log(mark), line => line.StartsWith("ClearBuffer"));
+            Assert.Contains(GateStandIn.Log(mark), line => line.StartsWith("ClearBuffer"));
             Assert.Equal("Alarm Status", Ui.Get<DataGridView>(main, "dataGridView1").Columns[6].HeaderText);
             WithConfig(config =>
             {
@@ -109,12 +109,12 @@ namespace UHFGateDemo.Tests
                     }));
 
                 address.Text = "0A";
-                int mark = Gate.Mark();
+                int mark = GateStandIn.Mark();
                 Ui.Click(config, "SetControAddr");
                 Ui.Click(config, "ControAddr");
                 Assert.Equal("0a", Get<TextBox>(config, "TextCulConAddr").Text);
-                Assert.StartsWith("ConfigureController(addr=0x01, id=1, len=1, data=0A)", Gate.Log(mark)[0]);
-                Assert.StartsWith("GetControllerConfig(addr=0x0A, id=1)", Gate.Log(mark)[1]);
+                Assert.StartsWith("ConfigureController(addr=0x01, id=1, len=1, data=0A)", GateStandIn.Log(mark)[0]);
+                Assert.StartsWith("GetControllerConfig(addr=0x0A, id=1)", GateStandIn.Log(mark)[1]);
 
                 address.Text = "01";
                 Ui.Click(config, "SetControAddr");
@@ -151,7 +151,7 @@ namespace UHFGateDemo.Tests
         [Fact]
         public void CustomAlarmRuleTakesTheBitEditorsBitsToTheGate()
         {
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             WithConfig(config =>
             {
                 Get<RadioButton>(config, "radioButton_AFI").Checked = true;
@@ -171,8 +171,8 @@ namespace UHFGateDemo.Tests
                 Ui.Click(config, "btSetEAS");
                 Logged(config, "btSetEAS");
             });
-            Assert.Contains(Gate.Log(mark), line => line.StartsWith("ConfigureController(addr=0x01, id=3, len=2, data=01 03)"));
-            Assert.Contains(Gate.Log(mark), line => line.StartsWith("ConfigureController(addr=0x01, id=5, len=128, data=80 01 00"));
+            Assert.Contains(GateStandIn.Log(mark), line => line.StartsWith("ConfigureController(addr=0x01, id=3, len=2, data=01 03)"));
+            Assert.Contains(GateStandIn.Log(mark), line => line.StartsWith("ConfigureController(addr=0x01, id=5, len=128, data=80 01 00"));
             WithConfig(config =>
             {
                 Ui.Click(config, "btGetEAS");
@@ -397,7 +397,7 @@ namespace UHFGateDemo.Tests
         [Fact]
         public void GpioReaderStatusAndClearingMessages()
         {
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             WithConfig(config =>
             {
                 Check(config, "chk_gpo1", true);
@@ -412,14 +412,14 @@ namespace UHFGateDemo.Tests
                 Ui.Click(config, "btClearControl");
                 Logged(config, "btClearControl");
             });
-            Assert.Contains(Gate.Log(mark), line => line.StartsWith("SetGPIO(addr=0x01, output=0x05)"));
-            Assert.Contains(Gate.Log(mark), line => line.StartsWith("ClearBuffer"));
+            Assert.Contains(GateStandIn.Log(mark), line => line.StartsWith("SetGPIO(addr=0x01, output=0x05)"));
+            Assert.Contains(GateStandIn.Log(mark), line => line.StartsWith("ClearBuffer"));
         }
 
         [Fact]
         public void BuzzerLedRelayAndBaudRateReachTheGate()
         {
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             WithConfig(config =>
             {
                 string[] values = { "nums_bzon", "nums_bzoff", "nums_bzcount", "nums_bzvol", "nums_ledon", "nums_ledoff", "nums_ledcount" };
@@ -433,7 +433,7 @@ namespace UHFGateDemo.Tests
                     Ui.Click(config, button);
                 Logged(config, "button2");
             });
-            string[] log = Gate.Log(mark);
+            string[] log = GateStandIn.Log(mark);
             Assert.Contains(log, line => line.StartsWith("SetBuzzer(addr=0x01, on=1, off=2, count=3, volume=4)"));
             Assert.Contains(log, line => line.StartsWith("SetLED(addr=0x01, on=5, off=6, count=7, model=0x09)"));
             Assert.Contains(log, line => line.StartsWith("SetRelay(addr=0x01, relay=1, action=1, time=5)"));
@@ -464,7 +464,7 @@ namespace UHFGateDemo.Tests
         [Fact]
         public void AnEmptyFieldSendsNothing()
         {
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             WithConfig(config =>
             {
                 foreach (string field in new[] { "TextNewConAddr", "txtTidAddr", "Text_day", "txtIncount", "txtPower3", "txtSubnet", "txtSvrPort", "txtTimeout", "txt_Mlen", "txtMinlen" })
@@ -472,7 +472,7 @@ namespace UHFGateDemo.Tests
                 foreach (string button in new[] { "SetControAddr", "btSetTidParam", "btSetCLock", "btSetPersonAlarm", "btSetPower", "btSetIp", "btSetconnect", "btSetTimeout", "btSetMask", "btSetEAS" })
                     Ui.Click(config, button);
             });
-            Assert.Empty(Gate.Log(mark));
+            Assert.Empty(GateStandIn.Log(mark));
         }
 
         [Fact]

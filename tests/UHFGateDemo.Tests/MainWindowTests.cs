@@ -75,9 +75,9 @@ namespace UHFGateDemo.Tests
         /// <summary>Scans until the gate has handed out every message, then stops.</summary>
         void Scan()
         {
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             Ui.Click(main, "btStart");
-            Ui.WaitFor(() => Gate.Log(mark).Any(line => line.Contains("GetChannelAdvMessage") && line.Contains("messages=0")));
+            Ui.WaitFor(() => GateStandIn.Log(mark).Any(line => line.Contains("GetChannelAdvMessage") && line.Contains("messages=0")));
             Application.DoEvents();
             System.Threading.Thread.Sleep(200);
             Application.DoEvents();
@@ -177,7 +177,7 @@ namespace UHFGateDemo.Tests
         [Fact]
         public void ScanningShowsEachKindOfMessage()
         {
-            Gate.Messages(
+            GateStandIn.Messages(
                 "01 0F0A1E2D01F4 02 04 E2001111 04 E2002222",
                 "05 0F0A1E2D01F4 01 04 E2003333 C8",
                 "07 0F0A1E2D01F4 01 04 E2004444 C8 04000000 0DC2A8",
@@ -207,26 +207,26 @@ namespace UHFGateDemo.Tests
         [Fact]
         public void EveryBatchIsAcknowledgedWhenTheTransferSettingAsks()
         {
-            Gate.Messages("01 0F0A1E2D01F4 01 04 E2001111");
+            GateStandIn.Messages("01 0F0A1E2D01F4 01 04 E2001111");
             ConnectSerial();
             Assert.Equal(0, MainForm.man.SetMsgTran(1, 1));
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             Scan();
-            string[] log = Gate.Log(mark);
+            string[] log = GateStandIn.Log(mark);
             Assert.Equal(1, log.Count(line => line.StartsWith("GetChannelAdvMessage") && !line.Contains("messages=0")));
             Assert.Equal(1, log.Count(line => line.StartsWith("Acknowledge")));
 
-            Gate.Messages("01 0F0A1E2D01F4 01 04 E2001111");
+            GateStandIn.Messages("01 0F0A1E2D01F4 01 04 E2001111");
             Assert.Equal(0, MainForm.man.SetMsgTran(1, 0));
-            mark = Gate.Mark();
+            mark = GateStandIn.Mark();
             Scan();
-            Assert.DoesNotContain(Gate.Log(mark), line => line.StartsWith("Acknowledge"));
+            Assert.DoesNotContain(GateStandIn.Log(mark), line => line.StartsWith("Acknowledge"));
         }
 
         [Fact]
         public void ATruncatedInventoryKeepsTheTagsBeforeItAndAnUnknownTypeIsIgnored()
         {
-            Gate.Messages(
+            GateStandIn.Messages(
                 "0B 0F0A1E2D01F4 01 04 E2009999",
                 "01 0F0A1E2D01F4 03 04 E2001111 04 E2002222 04 E200");
             ConnectSerial();
@@ -238,7 +238,7 @@ namespace UHFGateDemo.Tests
         [Fact]
         public void ClearDisplayResetsTheGridAndCounters()
         {
-            Gate.Messages("01 0F0A1E2D01F4 01 04 E2001111", "03 0F0A1E2D01F6 00 00000005 00000003 00000002");
+            GateStandIn.Messages("01 0F0A1E2D01F4 01 04 E2001111", "03 0F0A1E2D01F6 00 00000005 00000003 00000002");
             ConnectSerial();
             Scan();
             Ui.Click(main, "btrefresh");
@@ -267,9 +267,9 @@ namespace UHFGateDemo.Tests
         public void RestartDeviceAfterConfirming()
         {
             ConnectSerial();
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             Confirm("btRestart", "OK");
-            Assert.Contains(Gate.Log(mark), line => line.StartsWith("ControllerRestart"));
+            Assert.Contains(GateStandIn.Log(mark), line => line.StartsWith("ControllerRestart"));
             Assert.EndsWith("Restart Device: Operation successful", Status());
         }
 
@@ -285,25 +285,25 @@ namespace UHFGateDemo.Tests
                 hash = (hash ^ b) * 16777619;
 
             ConnectSerial();
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             Ui.Dialog<updateForm>(() => Ui.Click(main, "btUpdate"), update =>
             {
                 Ui.Get<TextBox>(update, "txtFile").Text = path;
                 Ui.Click(update, "btUpgrade");
                 Assert.Equal("Upgrade successful: 1000 bytes", Ui.Get<Label>(update, "lbResult").Text);
             });
-            Assert.EndsWith(string.Format("firmware length=1000 checksum=0x{0:X8} -> 0x00", hash), Gate.Log(mark).Last());
+            Assert.EndsWith(string.Format("firmware length=1000 checksum=0x{0:X8} -> 0x00", hash), GateStandIn.Log(mark).Last());
         }
 
         [Fact]
         public void DisconnectClosesThePortAndLaterCallsAreRefused()
         {
-            Gate.Messages("01 0F0A1E2D01F4 01 04 E2001111");
+            GateStandIn.Messages("01 0F0A1E2D01F4 01 04 E2001111");
             ConnectNetwork("127.0.0.1");
             Scan();
-            int mark = Gate.Mark();
+            int mark = GateStandIn.Mark();
             Ui.Click(main, "btDisConnect");
-            Assert.Contains(Gate.Log(mark), line => line.StartsWith("CloseNetPort") && line.EndsWith("0x00"));
+            Assert.Contains(GateStandIn.Log(mark), line => line.StartsWith("CloseNetPort") && line.EndsWith("0x00"));
             Assert.Equal(new[] { "btConnect" }, EnabledButtons());
             Assert.Equal(0, grid.Rows.Count);
             byte mode = 0;

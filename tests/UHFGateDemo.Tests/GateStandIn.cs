@@ -9,7 +9,7 @@ namespace UHFGateDemo.Tests
     /// The gate stand-in's side of a test: the messages file it hands out (GATE_MESSAGES) and the
     /// lines it logs to standard error, which are sent to a file here.
     /// </summary>
-    static class Gate
+    static class GateStandIn
     {
         [DllImport("libc")]
         static extern int open(string path, int flags, int mode);
@@ -19,7 +19,7 @@ namespace UHFGateDemo.Tests
 
         static readonly string LogPath = Path.GetTempFileName();
 
-        static Gate()
+        static GateStandIn()
         {
             const int O_WRONLY = 0x1, O_APPEND = 0x400;
             dup2(open(LogPath, O_WRONLY | O_APPEND, 0), 2);
