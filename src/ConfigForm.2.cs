@@ -57,16 +57,24 @@ namespace UHFGateDemo
             {
                 return;
             }
-            // The buffer order is year, month, day, hour, minute, second. Each field is one byte,
-            // so a value must be in 0–255 and a four-digit year does not fit.
-            Byte[] btCLockBuf = new Byte[6];
-            btCLockBuf[0] = Convert.ToByte(Text_year.Text, 10);
-            btCLockBuf[1] = Convert.ToByte(Text_month.Text, 10);
-            btCLockBuf[2] = Convert.ToByte(Text_day.Text, 10);
-            btCLockBuf[3] = Convert.ToByte(Text_hour.Text, 10);
-            btCLockBuf[4] = Convert.ToByte(Text_min.Text, 10);
-            btCLockBuf[5] = Convert.ToByte(Text_sec.Text, 10);
-            fCmdRet = Gate.Device.SetClock(MainForm.man.ComAddr, btCLockBuf, MainForm.man.FrmHandle);
+            try
+            {
+                // The buffer order is year, month, day, hour, minute, second. Each field is one
+                // byte, so a value must be in 0–255 and a four-digit year is refused.
+                Byte[] btCLockBuf = new Byte[6];
+                btCLockBuf[0] = Convert.ToByte(Text_year.Text, 10);
+                btCLockBuf[1] = Convert.ToByte(Text_month.Text, 10);
+                btCLockBuf[2] = Convert.ToByte(Text_day.Text, 10);
+                btCLockBuf[3] = Convert.ToByte(Text_hour.Text, 10);
+                btCLockBuf[4] = Convert.ToByte(Text_min.Text, 10);
+                btCLockBuf[5] = Convert.ToByte(Text_sec.Text, 10);
+                fCmdRet = Gate.Device.SetClock(MainForm.man.ComAddr, btCLockBuf, MainForm.man.FrmHandle);
+            }
+            catch (Exception ex)
+            {
+                ex.ToString();
+                fCmdRet = 3;//操作数范围错误: nothing was sent
+            }
             AddCmdLog("SetClock", btSetCLock.Text, fCmdRet);
         }
 
@@ -155,6 +163,7 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                fCmdRet = 3;//操作数范围错误: nothing was sent
             }
             AddCmdLog("SetCustomAlarmRules", btSetEAS.Text, fCmdRet);
         }
@@ -384,6 +393,7 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                fCmdRet = 3;//操作数范围错误: nothing was sent
             }
             AddCmdLog("SetTIDParam", btSetTidParam.Text, fCmdRet);
         }
@@ -493,6 +503,7 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                fCmdRet = 3;//操作数范围错误: nothing was sent
             }
             AddCmdLog("SetMaskParam", btSetMask.Text, fCmdRet);
         }
@@ -697,6 +708,7 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                fCmdRet = 3;//操作数范围错误: nothing was sent
             }
             AddCmdLog("SetReaderPower", btSetPower.Text, fCmdRet);
         }
@@ -774,6 +786,7 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                fCmdRet = 3;//操作数范围错误: nothing was sent
             }
             AddCmdLog("SetNetWorkIP", btSetIp.Text, fCmdRet);
         }
@@ -850,6 +863,7 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                fCmdRet = 3;//操作数范围错误: nothing was sent
             }
             AddCmdLog("SetNetWorkConnection", btSetconnect.Text, fCmdRet);
         }
@@ -895,6 +909,7 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                fCmdRet = 3;//操作数范围错误: nothing was sent
             }
             AddCmdLog("SetTimeoutAndReconnect", btSetTimeout.Text, fCmdRet);
         }

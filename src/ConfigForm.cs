@@ -761,6 +761,7 @@ namespace UHFGateDemo
 				catch (Exception ex)
 				{
 					ex.ToString();
+					fCmdRet = 3;//操作数范围错误: nothing was sent
 				}
 				AddCmdLog("SetControllAddr", SetControAddr.Text, fCmdRet);
 			}
@@ -1149,8 +1150,7 @@ namespace UHFGateDemo
 				try
 				{
 					// Text that is negative, not a number, or too large for ulong throws and is
-					// caught. fCmdRet then still holds the previous command's code, and that code
-					// is what the status bar shows.
+					// caught. Nothing is sent, and the status bar shows the range error.
 					ulong num = Convert.ToUInt64(txtOnline.Text, 10);
 					ulong num2 = Convert.ToUInt64(txtIncount.Text, 10);
 					ulong num3 = Convert.ToUInt64(txtOutcount.Text, 10);
@@ -1194,6 +1194,7 @@ namespace UHFGateDemo
 				catch (Exception ex)
 				{
 					ex.ToString();
+					fCmdRet = 3;//操作数范围错误: nothing was sent
 				}
 				AddCmdLog("SetPersionAndAlarmInfo", btSetPersonAlarm.Text, fCmdRet);
 			}

@@ -216,7 +216,9 @@ namespace UHFGateDemo
                 }
                 string[] Easlines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), EASAlarm, "", "", "", Eas, Easti };
                 // EAS events always append a new row and never update an existing one, so repeated
-                // alarms each get their own line.
+                // alarms each get their own line. The row takes its place in mlist, holding no EPC,
+                // so that tag-to-row indexes stay aligned.
+                mlist.Add(null);
                 dataGridView1.Rows.Add(Easlines); break;
                 #endregion
                 #region     //人员计数消息更新
@@ -226,8 +228,8 @@ namespace UHFGateDemo
                 DateTime ctMsg = DateTime.Now;
                 string time2 = ctMsg.Year.ToString() + "-" + ctMsg.Month.ToString().PadLeft(2, '0') + "-" + Convert.ToInt32(strarrayMsg[0].Substring(0, 2), 16).ToString().PadLeft(2, '0') + " " + Convert.ToInt32(strarrayMsg[0].Substring(2, 2), 16).ToString().PadLeft(2, '0') + ":" + Convert.ToInt32(
                    strarrayMsg[0].Substring(4, 2), 16).ToString().PadLeft(2, '0') + ":" + Convert.ToInt32(strarrayMsg[0].Substring(6, 2), 16).ToString().PadLeft(2, '0') + "." + Convert.ToInt32(strarrayMsg[0].Substring(8, 4), 16).ToString().PadLeft(3, '0');
-                // The field order from parseMsg is time, direction, in count, online count, out
-                // count. Index 4 therefore holds the out count, and it is written to txtOnlie.
+                // The field order from parseMsg is time, direction, in count, out count, online
+                // count. Index 4 therefore holds the online count, and it is written to txtOnlie.
                 txtOnlie.Text = strarrayMsg[4];
                 txtIn.Text = strarrayMsg[2];
                 txtOut.Text = strarrayMsg[3];
@@ -312,7 +314,7 @@ namespace UHFGateDemo
                 {
                     // Both queues are cleared so that nothing already polled reappears after the
                     // reset.
-                    curList.Clear();
+                    lock (LockFlag) { curList.Clear(); }
                     msgList.Clear();
                     // mlist is cleared together with the grid rows so that tag-to-row indexes stay
                     // aligned.
@@ -409,6 +411,7 @@ namespace UHFGateDemo
                 string RSSI = Easrssiarray[3];
 
                 string[] Easrssilines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), strEASrssiTag, RSSI, "", "", strEPCoffset, Easrssiti };
+                mlist.Add(null);
                 dataGridView1.Rows.Add(Easrssilines); break;
                 #endregion
                 #region     //仿真相位消息
@@ -474,6 +477,7 @@ namespace UHFGateDemo
                 string EasPhaseValue = strEASPhaseArray[4];
                 string EasFreqValue = strEASPhaseArray[5];
                 string[] EASPhaseLines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), strEPCStatus, EasRssiValue, EasPhaseValue, EasFreqValue, strEASAlarm, EPCTime };
+                mlist.Add(null);
                 dataGridView1.Rows.Add(EASPhaseLines);
                 break;
                 #endregion
@@ -646,6 +650,7 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                MessageBox.Show(this, ex.Message);
             }
         }
 
@@ -656,6 +661,8 @@ namespace UHFGateDemo
             {
                 beginScan = false;
                 timer2.Enabled = false;
+                // The reader thread finishes its device call before the handle is closed.
+                if (readThread1 != null) readThread1.Join();
 
                 int exitCode;
                 if (man.mType == 0)
@@ -824,7 +831,7 @@ namespace UHFGateDemo
 
         /// <summary>
         /// Stop only clears the flag and the timer. The polling thread finishes its current call
-        /// and then restores the buttons through Invoke.
+        /// and then restores the buttons through BeginInvoke.
         /// </summary>
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
@@ -915,6 +922,7 @@ namespace UHFGateDemo
         //读取信息和
         private void GetMessage()
         {
+            Exception error = null;
             try
             {
                 // One buffer is reused for every call, and each record is copied out before the
@@ -943,7 +951,7 @@ namespace UHFGateDemo
                                 index++;
 
                                 // A length byte of 0 would make this size -1 and throw. The
-                                // exception ends the loop through the outer catch.
+                                // exception ends the loop through the outer catch and is shown.
                                 byte[] tempData = new byte[arrayMsgLength - 1];
                                 System.Array.Copy(buffer, index, tempData, 0, tempData.Length);
                                 index += tempData.Length;
@@ -969,13 +977,16 @@ namespace UHFGateDemo
             catch (Exception ex)
             {
                 ex.ToString();
+                error = ex;
             }
 
-            // Runs after the loop ends, whether it was stopped or failed. Invoke marshals the
-            // button changes to the UI thread and waits for them. The restore only happens while a
-            // port handle is still open.
-            this.Invoke(new EventHandler(delegate
+            // Runs after the loop ends, whether it was stopped or failed. BeginInvoke marshals the
+            // button changes to the UI thread without waiting, as Disconnect joins this thread
+            // there. The restore only happens while a port handle is still open.
+            this.BeginInvoke(new EventHandler(delegate
             {
+                if (error != null)
+                    MessageBox.Show(this, error.Message);
                 if (man.FrmHandle > 0)//异常处置
                 {
                     btConfig.Enabled = true;
@@ -1066,17 +1077,17 @@ namespace UHFGateDemo
                 System.Array.Copy(Msg, 0, tempEPC, 0, 6);
                 int directionStatus = Msg[6];//前后方向
                 // The counts are big-endian 32-bit values. For example, 00 00 01 2C gives 300. The
-                // string is sent as in, online, out.
+                // gate sends them, and the string carries them, as in, out, online.
                 int inNum = (Msg[7] << 24) + (Msg[8] << 16) + (Msg[9] << 8) + Msg[10];
-                int onlineNum = (Msg[11] << 24) + (Msg[12] << 16) + (Msg[13] << 8) + Msg[14];
-                int outNum = (Msg[15] << 24) + (Msg[16] << 16) + (Msg[17] << 8) + Msg[18];
+                int outNum = (Msg[11] << 24) + (Msg[12] << 16) + (Msg[13] << 8) + Msg[14];
+                int onlineNum = (Msg[15] << 24) + (Msg[16] << 16) + (Msg[17] << 8) + Msg[18];
                 if (ptrWnd1 != IntPtr.Zero)
                 {
                     string temp = ByteArrayToHexString(tempEPC).Replace(" ", "");
                     temp = temp + "," + directionStatus.ToString();
                     temp = temp + "," + inNum.ToString();
-                    temp = temp + "," + onlineNum.ToString();
                     temp = temp + "," + outNum.ToString();
+                    temp = temp + "," + onlineNum.ToString();
                     SendMessage(ptrWnd1, WM_SENDPERSON, IntPtr.Zero, temp);
                 }
             }
@@ -1171,9 +1182,9 @@ namespace UHFGateDemo
                         temp = temp + "," + ByteArrayToHexString(readData);
                         temp = temp + "," + weakRssi;
                         // The phase is scaled by 0.08789 and wrapped to below 180, then formatted
-                        // to three decimals. For example, a raw value of 1024 gives 90.000 and
-                        // 3072 gives 90.008.
-                        temp = temp + "," + string.Format("{0:N3}", phaseValue * 0.08789f % 180f);
+                        // to three decimals with a point, since the string is split on commas. For
+                        // example, a raw value of 1024 gives 89.999 and 3072 gives 89.998.
+                        temp = temp + "," + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:N3}", phaseValue * 0.08789f % 180f);
                         temp = temp + "," + freqency;
                         SendMessage(ptrWnd1, WM_SENDINVPHASE, IntPtr.Zero, temp);
                     }
@@ -1202,7 +1213,7 @@ namespace UHFGateDemo
                         temp = temp + "," + easAlarm.ToString();
                         temp = temp + "," + ByteArrayToHexString(readData);
                         temp = temp + "," + weakRssi;
-                        temp = temp + "," + string.Format("{0:N3}", phaseValue * 0.08789f % 180f);
+                        temp = temp + "," + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:N3}", phaseValue * 0.08789f % 180f);
                         temp = temp + "," + freqency;
                         SendMessage(ptrWnd1, WM_SENEASPHASE, IntPtr.Zero, temp);
                     }
@@ -1217,8 +1228,8 @@ namespace UHFGateDemo
             if (isRuning) return;
             isRuning = true;
             long interval = Environment.TickCount - beginTime;//运行时间
-            // The display is hours, minutes and interval % 1000. For example, 3,725,500 ms gives
-            // "01:02:500".
+            // The display is minutes, seconds and interval % 1000, as in MainForm. For example,
+            // 3,725,500 ms gives "62:05:500".
             long displaySecun = interval % 1000;
             long displayMin = interval / 1000;
             long displayHour = displayMin / 60;
@@ -1711,7 +1722,7 @@ namespace UHFGateDemo
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(23, 12);
             this.label7.TabIndex = 21;
-            this.label7.Text = "2-1";
+            this.label7.Text = "2-2";
             // 
             // label6
             // 

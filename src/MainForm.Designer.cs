@@ -438,7 +438,7 @@ namespace UHFGateDemo
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(23, 12);
             this.label7.TabIndex = 21;
-            this.label7.Text = "2-1";
+            this.label7.Text = "2-2";
             // 
             // label6
             // 

@@ -243,6 +243,8 @@ namespace UHFGateDemo
                     temp[5] = GetMsgField(msgBuffer, 6);
                     temp[6] = tdesc;
                     temp[7] = times;
+                    // An EAS row holds no EPC, but takes its place in mlist to keep the rows aligned.
+                    mlist.Add(null);
                     dataGridView1.Rows.Add(temp);
 
                 }
@@ -357,7 +359,7 @@ namespace UHFGateDemo
                 {
                     // Clearing mlist together with the rows keeps the EPC-to-row mapping aligned.
                     // Resetting beginTime restarts the elapsed-time display.
-                    curList.Clear();
+                    lock (LockFlag) { curList.Clear(); }
                     msgList.Clear();
                     mlist.Clear();
 
@@ -559,6 +561,7 @@ namespace UHFGateDemo
             catch (Exception err)
             {
                 err.ToString();
+                MessageBox.Show(this, err.Message);
             }
 		}
 
@@ -578,6 +581,8 @@ namespace UHFGateDemo
             {
                 this.beginScan = false;
                 timer2.Enabled = false;
+                // The reader thread finishes its device call before the handle is closed.
+                if (readThread1 != null) readThread1.Join();
 
                 if (man.mType == 0x00)
                 {
@@ -895,9 +900,9 @@ namespace UHFGateDemo
 			{
 				err.ToString();
 			}
-            // Invoke blocks until the UI thread runs this, restoring the buttons once the loop
-            // ends through Stop or an exception.
-            this.Invoke(
+            // The UI thread runs this later, restoring the buttons once the loop ends through Stop
+            // or an exception. It does not wait, as Disconnect joins this thread on the UI thread.
+            this.BeginInvoke(
                 (EventHandler)delegate
                 {
                     if(man.FrmHandle >0)
@@ -975,7 +980,7 @@ namespace UHFGateDemo
                 // as "89.999". index still advances by 4.
                 int phaseInt = (Msg[index] << 8) + Msg[index + 1];    
                 index += 4;
-                phase = string.Format("{0:N3}", (((phaseInt * 0.08789f) % 180.0f)));
+                phase = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:N3}", (((phaseInt * 0.08789f) % 180.0f)));
 
                 // Frequency is a 24-bit big-endian value. For example, 0D C2 A8 gives 901800.
                 int freqInt=(Msg[index] << 16) + (Msg[index + 1] << 8) + (Msg[index + 2]);

@@ -370,11 +370,16 @@ namespace UHFGateDemo.Tests
         {
             string[] clock = { "Text_year", "Text_month", "Text_day", "Text_hour", "Text_min", "Text_sec" };
             string[] counters = { "txtOnline", "txtIncount", "txtOutcount", "txtAlarmcount" };
+            int mark = GateStandIn.Mark();
             WithConfig(config =>
             {
-                string[] time = { "26", "12", "16", "10", "30", "45" };
+                string[] time = { "26", "12", "16", "1A", "30", "45" };
                 for (int i = 0; i < 6; i++)
                     Type(config, clock[i], time[i]);
+                Ui.Click(config, "btSetCLock");
+                Logged(config, "btSetCLock", "操作数范围错误");
+                Assert.DoesNotContain(GateStandIn.Log(mark), line => line.StartsWith("SetClock"));
+                Type(config, "Text_hour", "10");
                 string[] counts = { "2", "5", "300", "9" };
                 for (int i = 0; i < 4; i++)
                     Type(config, counters[i], counts[i]);

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -202,6 +203,24 @@ namespace UHFGateDemo.Tests
             Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), ((Bitmap)Ui.Get<PictureBox>(main, "pic_ir2").BackgroundImage).GetPixel(0, 0).ToArgb());
             Assert.Equal(Color.FromArgb(128, 128, 128).ToArgb(), ((Bitmap)Ui.Get<PictureBox>(main, "pic_ir3").BackgroundImage).GetPixel(0, 0).ToArgb());
             Assert.Equal(new[] { "btDisConnect", "btConfig", "btStart", "btLoaddefault", "btRestart" }, EnabledButtons());
+        }
+
+        [Fact]
+        public void PhaseKeepsItsPointUnderACommaCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                GateStandIn.Messages("09 0F0A1E2D01F4 01 04 E2001111 B0 04000000 0DC2A8 02");
+                ConnectSerial();
+                Scan();
+                Assert.Equal("1|E2 00 11 11 |176|89.999|901800|3|1", Row(0));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
