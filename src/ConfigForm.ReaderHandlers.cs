@@ -83,37 +83,36 @@ namespace UHFGateDemo
         {
             try
             {
-                ulong minute = 0ul;
-                ulong second = 0ul;
-                ulong totalTag = 0ul;
-                ulong totalAlarm = 0ul;
-                byte[] PersonCount = new byte[4];
-                byte[] PersonTimeSecond = new byte[4];
-                byte[] AlarmTimes = new byte[4];
-                byte[] AlarmTimeSecond = new byte[4];
+                ulong onlineCount = 0ul;
+                ulong inCount = 0ul;
+                ulong outCount = 0ul;
+                ulong alarmCount = 0ul;
+                byte[] btBufOnlineCount = new byte[4];
+                byte[] btBufInCount = new byte[4];
+                byte[] btBufOutCount = new byte[4];
+                byte[] btBufAlarmCount = new byte[4];
                 // Each value is split big-endian into four bytes, most significant first. For
                 // example, 0x01020304 becomes {0x01, 0x02, 0x03, 0x04}. Bits above 32 are dropped.
-                PersonCount[0] = (byte)(minute >> 24);
-                PersonCount[1] = (byte)((minute >> 16) & 0xFF);
-                PersonCount[2] = (byte)((minute >> 8) & 0xFF);
-                PersonCount[3] = (byte)(minute & 0xFF);
-                PersonTimeSecond[0] = (byte)(second >> 24);
-                PersonTimeSecond[1] = (byte)((second >> 16) & 0xFF);
-                PersonTimeSecond[2] = (byte)((second >> 8) & 0xFF);
-                PersonTimeSecond[3] = (byte)(second & 0xFF);
-                AlarmTimes[0] = (byte)(totalTag >> 24);
-                AlarmTimes[1] = (byte)((totalTag >> 16) & 0xFF);
-                AlarmTimes[2] = (byte)((totalTag >> 8) & 0xFF);
-                AlarmTimes[3] = (byte)(totalTag & 0xFF);
-                AlarmTimeSecond[0] = (byte)(totalAlarm >> 24);
-                AlarmTimeSecond[1] = (byte)((totalAlarm >> 16) & 0xFF);
-                AlarmTimeSecond[2] = (byte)((totalAlarm >> 8) & 0xFF);
-                AlarmTimeSecond[3] = (byte)(totalAlarm & 0xFF);
+                btBufOnlineCount[0] = (byte)(onlineCount >> 24);
+                btBufOnlineCount[1] = (byte)((onlineCount >> 16) & 0xFF);
+                btBufOnlineCount[2] = (byte)((onlineCount >> 8) & 0xFF);
+                btBufOnlineCount[3] = (byte)(onlineCount & 0xFF);
+                btBufInCount[0] = (byte)(inCount >> 24);
+                btBufInCount[1] = (byte)((inCount >> 16) & 0xFF);
+                btBufInCount[2] = (byte)((inCount >> 8) & 0xFF);
+                btBufInCount[3] = (byte)(inCount & 0xFF);
+                btBufOutCount[0] = (byte)(outCount >> 24);
+                btBufOutCount[1] = (byte)((outCount >> 16) & 0xFF);
+                btBufOutCount[2] = (byte)((outCount >> 8) & 0xFF);
+                btBufOutCount[3] = (byte)(outCount & 0xFF);
+                btBufAlarmCount[0] = (byte)(alarmCount >> 24);
+                btBufAlarmCount[1] = (byte)((alarmCount >> 16) & 0xFF);
+                btBufAlarmCount[2] = (byte)((alarmCount >> 8) & 0xFF);
+                btBufAlarmCount[3] = (byte)(alarmCount & 0xFF);
                 // The four counters are written as zero, which clears them on the device. The
-                // arrays go to SetPersionAndAlarmInfo in the order PersonTimeSecond, AlarmTimes,
-                // PersonCount, AlarmTimeSecond, not the order they are built in, so any change
-                // must keep that argument order.
-                fCmdRet = Gate.Device.SetPersionAndAlarmInfo(MainForm.man.ComAddr, PersonTimeSecond, AlarmTimes, PersonCount, AlarmTimeSecond, MainForm.man.FrmHandle);
+                // device takes them in the order in, out, online, alarm, not the order they are
+                // built in.
+                fCmdRet = Gate.Device.SetPersionAndAlarmInfo(MainForm.man.ComAddr, btBufInCount, btBufOutCount, btBufOnlineCount, btBufAlarmCount, MainForm.man.FrmHandle);
             }
             catch (System.Exception ex)
             {
@@ -417,7 +416,7 @@ namespace UHFGateDemo
             {
                 ex.ToString(); 
             }
-            AddCmdLog("GetRSSIAndPhase", btGetRfidVersion.Text, fCmdRet);
+            AddCmdLog("GetReaderVersion", btGetRfidVersion.Text, fCmdRet);
         }
 
         private void button2_Click(object sender, EventArgs e)

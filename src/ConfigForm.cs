@@ -769,16 +769,16 @@ namespace UHFGateDemo
 
 		private void ControAddr_Click(object sender, EventArgs e)
 		{
-			byte ControllerType = 0;
+			byte address = 0;
 			try
 			{
 				TextCulConAddr.Text = "";
-				fCmdRet = MainForm.man.GetControllAddr(ref ControllerType);
+				fCmdRet = MainForm.man.GetControllAddr(ref address);
 				if (fCmdRet == 0)
 				{
 					// Convert.ToString with base 16 gives lowercase digits, padded to two: 10
 					// shows as "0a".
-					TextCulConAddr.Text = Convert.ToString(ControllerType, 16).PadLeft(2, '0');
+					TextCulConAddr.Text = Convert.ToString(address, 16).PadLeft(2, '0');
 				}
 			}
 			catch (Exception ex)
@@ -891,7 +891,7 @@ namespace UHFGateDemo
 
 		private void btSetmsgEn_Click(object sender, EventArgs e)
 		{
-			byte Ip_Enable = 0;
+			byte PersonEn = 0;
 			byte ir1234En = 0;
 			byte Noalarm = 0;
 			try
@@ -899,7 +899,7 @@ namespace UHFGateDemo
 				// Each flag is sent as 0 or 1.
 				if (chk_persion.Checked)
 				{
-					Ip_Enable = 1;
+					PersonEn = 1;
 				}
 				if (chk_ir.Checked)
 				{
@@ -909,7 +909,7 @@ namespace UHFGateDemo
 				{
 					Noalarm = 1;
 				}
-				fCmdRet = MainForm.man.SetMsgEn(Ip_Enable, ir1234En, Noalarm);
+				fCmdRet = MainForm.man.SetMsgEn(PersonEn, ir1234En, Noalarm);
 			}
 			catch (Exception ex)
 			{
@@ -920,16 +920,16 @@ namespace UHFGateDemo
 
 		private void btGetmsgEn_Click(object sender, EventArgs e)
 		{
-			byte ComIp_Enable = 0;
+			byte ComPersonEn = 0;
 			byte Ir1234En = 0;
 			byte Noalarm = 0;
 			try
 			{
-				fCmdRet = MainForm.man.GetMsgEn(ref ComIp_Enable, ref Ir1234En, ref Noalarm);
+				fCmdRet = MainForm.man.GetMsgEn(ref ComPersonEn, ref Ir1234En, ref Noalarm);
 				if (fCmdRet == 0)
 				{
 					// Only exactly 1 counts as enabled. Any other value clears the box.
-					if (ComIp_Enable == 1)
+					if (ComPersonEn == 1)
 					{
 						chk_persion.Checked = true;
 					}
@@ -1151,45 +1151,44 @@ namespace UHFGateDemo
 				{
 					// Text that is negative, not a number, or too large for ulong throws and is
 					// caught. Nothing is sent, and the status bar shows the range error.
-					ulong num = Convert.ToUInt64(txtOnline.Text, 10);
-					ulong num2 = Convert.ToUInt64(txtIncount.Text, 10);
-					ulong num3 = Convert.ToUInt64(txtOutcount.Text, 10);
-					ulong num4 = Convert.ToUInt64(txtAlarmcount.Text, 10);
+					ulong onlineCount = Convert.ToUInt64(txtOnline.Text, 10);
+					ulong inCount = Convert.ToUInt64(txtIncount.Text, 10);
+					ulong outCount = Convert.ToUInt64(txtOutcount.Text, 10);
+					ulong alarmCount = Convert.ToUInt64(txtAlarmcount.Text, 10);
 					// Each counter goes out as 4 bytes, most significant first: 300 becomes 00 00
 					// 01 2C. Only the low 32 bits are kept, so a value above 4294967295 loses its
 					// upper bits without any error.
-					byte[] array = new byte[4]
+					byte[] btBufOnlineCount = new byte[4]
 					{
-						(byte)(num >> 24),
-						(byte)((num >> 16) & 0xFF),
-						(byte)((num >> 8) & 0xFF),
-						(byte)((num >> 0) & 0xFF)
+						(byte)(onlineCount >> 24),
+						(byte)((onlineCount >> 16) & 0xFF),
+						(byte)((onlineCount >> 8) & 0xFF),
+						(byte)((onlineCount >> 0) & 0xFF)
 					};
-					byte[] array2 = new byte[4]
+					byte[] btBufInCount = new byte[4]
 					{
-						(byte)(num2 >> 24),
-						(byte)((num2 >> 16) & 0xFF),
-						(byte)((num2 >> 8) & 0xFF),
-						(byte)((num2 >> 0) & 0xFF)
+						(byte)(inCount >> 24),
+						(byte)((inCount >> 16) & 0xFF),
+						(byte)((inCount >> 8) & 0xFF),
+						(byte)((inCount >> 0) & 0xFF)
 					};
-					byte[] array3 = new byte[4]
+					byte[] btBufOutCount = new byte[4]
 					{
-						(byte)(num3 >> 24),
-						(byte)((num3 >> 16) & 0xFF),
-						(byte)((num3 >> 8) & 0xFF),
-						(byte)((num3 >> 0) & 0xFF)
+						(byte)(outCount >> 24),
+						(byte)((outCount >> 16) & 0xFF),
+						(byte)((outCount >> 8) & 0xFF),
+						(byte)((outCount >> 0) & 0xFF)
 					};
-					byte[] array4 = new byte[4]
+					byte[] btBufAlarmCount = new byte[4]
 					{
-						(byte)(num4 >> 24),
-						(byte)((num4 >> 16) & 0xFF),
-						(byte)((num4 >> 8) & 0xFF),
-						(byte)((num4 >> 0) & 0xFF)
+						(byte)(alarmCount >> 24),
+						(byte)((alarmCount >> 16) & 0xFF),
+						(byte)((alarmCount >> 8) & 0xFF),
+						(byte)((alarmCount >> 0) & 0xFF)
 					};
 					// The device takes the counters in the order in, out, online, alarm. This is
-					// not the order the text boxes are read above, so array2 and array3 come
-					// before array.
-					fCmdRet = Device.SetPersionAndAlarmInfo(MainForm.man.ComAddr, array2, array3, array, array4, MainForm.man.FrmHandle);
+					// not the order the text boxes are read above.
+					fCmdRet = Device.SetPersionAndAlarmInfo(MainForm.man.ComAddr, btBufInCount, btBufOutCount, btBufOnlineCount, btBufAlarmCount, MainForm.man.FrmHandle);
 				}
 				catch (Exception ex)
 				{

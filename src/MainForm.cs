@@ -1147,20 +1147,20 @@ namespace UHFGateDemo
                     byte[] btPc = new byte[6];
                     Array.Copy(Msg, 0, btPc, 0, 6);
                     int dir = Msg[6];
-                    int gaoping = (Msg[7] << 24) + (Msg[8] << 16) + (Msg[9] << 8) + (Msg[10]);
-                    int weiping = (Msg[11] << 24) + (Msg[12] << 16) + (Msg[13] << 8) + (Msg[14]);
-                    int totalNum = (Msg[15] << 24) + (Msg[16] << 16) + (Msg[17] << 8) + (Msg[18]);
+                    int inNum = (Msg[7] << 24) + (Msg[8] << 16) + (Msg[9] << 8) + (Msg[10]);
+                    int outNum = (Msg[11] << 24) + (Msg[12] << 16) + (Msg[13] << 8) + (Msg[14]);
+                    int onlineNum = (Msg[15] << 24) + (Msg[16] << 16) + (Msg[17] << 8) + (Msg[18]);
                     if (ptrWnd1 != IntPtr.Zero)
                     {
                         string strInfo = ByteArrayToHexString(btPc).Replace(" ", "");
                         strInfo += ",";
                         strInfo += dir.ToString();
                         strInfo += ",";
-                        strInfo += gaoping.ToString();
+                        strInfo += inNum.ToString();
                         strInfo += ",";
-                        strInfo += weiping.ToString();
+                        strInfo += outNum.ToString();
                         strInfo += ",";
-                        strInfo += totalNum.ToString();
+                        strInfo += onlineNum.ToString();
 
                         SendMessage(ptrWnd1, WM_SENDPERSON, (IntPtr)0, strInfo);
                     }

@@ -38,16 +38,16 @@ namespace UHFGateDemo
         /// <returns>state</returns>
         public int SetControllAddr(byte NewComAddr)
         {
-            // len is not a length. It selects which controller parameter is written or read, and
-            // each Set/Get pair must use the same number; here 1 means the address. DataLen is the
-            // number of payload bytes sent.
-            byte len = 1;
+            // cmdId selects which controller parameter is written or read, and each Set/Get pair
+            // must use the same number; here 1 means the address. DataLen is the number of payload
+            // bytes sent.
+            byte cmdId = 1;
             byte DataLen = 1;
             byte[] Data = new byte[DataLen];
             Data[0] = NewComAddr;
             // The request goes to the current ComAddr. This method never updates the ComAddr
             // field, so later calls keep targeting the old address until the caller changes it.
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -57,13 +57,13 @@ namespace UHFGateDemo
         /// <returns>state</returns>
         public int GetControllAddr(ref byte NewComAddr)
         {
-            byte len = 1;
+            byte cmdId = 1;
             // On reads, DataLen is the 255-byte capacity of the receive buffer. It is passed by
             // ref so the callee can change it, but the value returned is never used; fields are
             // taken from fixed offsets instead.
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             // A return of 0 is treated as success. On any other value the ref and array outputs
             // are left as the caller passed them, so callers must check the result before using
             // them.
@@ -81,13 +81,13 @@ namespace UHFGateDemo
         /// <returns>state</returns>
         public int SetWorkMode(byte WorkMode)
         {
-            byte len = 2;
+            byte cmdId = 2;
             // This sends the work-mode byte only to the device. It does not change the WorkMode
             // field of this class.
             byte DataLen = 1;
             byte[] Data = new byte[DataLen];
             Data[0] = WorkMode;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -97,10 +97,10 @@ namespace UHFGateDemo
         /// <returns>state</returns>
         public int GetWorkMode(ref byte WorkMode)
         {
-            byte len = 2;
+            byte cmdId = 2;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 WorkMode = Data[0];
@@ -116,14 +116,14 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetAlarmType(byte AlarmMode, byte AlarmType)
         {
-            byte len = 3;
+            byte cmdId = 3;
             byte DataLen = 2;
             byte[] Data = new byte[DataLen];
             // AlarmMode goes first and AlarmType second, and GetAlarmType reads them back in the
             // same order.
             Data[0] = AlarmMode;
             Data[1] = AlarmType;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -134,10 +134,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetAlarmType(ref byte AlarmMode, ref byte AlarmType)
         {
-            byte len = 3;
+            byte cmdId = 3;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 AlarmMode = Data[0];
@@ -153,13 +153,13 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetActionEn(byte[] action)
         {
-            byte len = 4;
+            byte cmdId = 4;
             byte DataLen = 4;
             byte[] Data = new byte[DataLen];
             // Exactly 4 bytes are copied from action, so a shorter array throws and any extra
             // elements are ignored.
             Array.Copy(action, 0, Data, 0, 4);
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -169,14 +169,14 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetActionEn(byte[] action)
         {
-            byte len = 4;
+            byte cmdId = 4;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
             // action is copied into the request buffer before the call. GetControllerConfig
             // receives it as Data, and on success Data is copied back into action. action must
             // hold at least 4 bytes for both copies.
             Array.Copy(action, 0, Data, 0, 4);
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 Array.Copy(Data, 0, action, 0, 4);
@@ -194,7 +194,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetCustomAlarmRules(byte[] MaskEn, byte[] MaskData, byte MinLen, byte MaxLen)
         {
-            byte len = 5;
+            byte cmdId = 5;
             byte DataLen = 128;
             byte[] Data = new byte[DataLen];
             // The frame layout is 62 bytes of MaskEn at 0, then 62 bytes of MaskData at 62, then
@@ -205,7 +205,7 @@ namespace UHFGateDemo
             Array.Copy(MaskData, 0, Data, 62, 62);
             Data[124] = MinLen;
             Data[125] = MaxLen;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -218,10 +218,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetCustomAlarmRules(byte[] MaskEn, byte[] MaskData, ref byte MinLen, ref byte MaxLen)
         {
-            byte len = 5;
+            byte cmdId = 5;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 // MaskEn and MaskData must each hold at least 62 bytes, or Array.Copy throws. The
@@ -251,7 +251,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetAlarmEventAction(byte BuzzOpenT, byte BuzzcloseT, byte BuzzCnt, byte BuzzVol, byte LEDEn, byte LEDOpenT, byte LEDCloseT, byte LEDCnt,byte Relay1T, byte Relay2T, byte BeepT)
         {
-            byte len = 6;
+            byte cmdId = 6;
             // The action block is 16 bytes, but only offsets 0 to 10 are filled, so bytes 11 to 15
             // always go out as zero. The same field order is used by the enter and leave event
             // actions, under parameter numbers 10 and 11.
@@ -268,7 +268,7 @@ namespace UHFGateDemo
             Data[8] = Relay1T;
             Data[9] = Relay2T;
             Data[10] = BeepT;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -288,10 +288,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetAlarmEventAction(ref byte BuzzOpenT, ref byte BuzzcloseT, ref byte BuzzCnt, ref byte BuzzVol, ref byte LEDEn, ref byte LEDOpenT, ref byte LEDCloseT, ref byte LEDCnt, ref byte Relay1T, ref byte Relay2T, ref byte BeepT)
         {
-            byte len = 6;
+            byte cmdId = 6;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 // These byte offsets must stay in step with SetAlarmEventAction, since the same
@@ -320,7 +320,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetMsgEn(byte PersionEn, byte IREn, byte NoALarmEn)
         {
-            byte len = 7;
+            byte cmdId = 7;
             // Four bytes are sent but only Data[0] carries the flags, so bytes 1 to 3 always go
             // out as zero.
             byte DataLen = 4;
@@ -330,7 +330,7 @@ namespace UHFGateDemo
             // spill into a neighbour; IREn = 2, for instance, lands in bit 2 and sets NoALarmEn
             // instead.
             Data[0] = (byte)(PersionEn | (IREn << 1) | (NoALarmEn << 2));
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -342,10 +342,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetMsgEn(ref byte PersionEn, ref byte IREn, ref byte NoALarmEn)
         {
-            byte len = 7;
+            byte cmdId = 7;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 // Each flag is unpacked from the same bit it was packed into by SetMsgEn, and
@@ -365,13 +365,13 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetMsgTran(byte MsgAutoUpload, byte MsgAck)
         {
-            byte len = 8;
+            byte cmdId = 8;
             byte DataLen = 2;
             byte[] Data = new byte[DataLen];
             // MsgAutoUpload is at offset 0 and MsgAck at 1, matching GetMsgTran.
             Data[0] = MsgAutoUpload;
             Data[1] = MsgAck;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -382,10 +382,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetMsgTran(ref byte MsgAutoUpload, ref byte MsgAck)
         {
-            byte len = 8;
+            byte cmdId = 8;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 MsgAutoUpload = Data[0];
@@ -401,11 +401,11 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetDirection(byte Direction)
         {
-            byte len = 9;
+            byte cmdId = 9;
             byte DataLen = 1;
             byte[] Data = new byte[DataLen];
             Data[0] = Direction;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -415,10 +415,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetDirection(ref byte Direction)
         {
-            byte len = 9;
+            byte cmdId = 9;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 Direction = Data[0];
@@ -443,7 +443,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetPersionEnterEventAction(byte BuzzOpenT, byte BuzzcloseT, byte BuzzCnt, byte BuzzVol, byte LEDEn, byte LEDOpenT, byte LEDCloseT, byte LEDCnt, byte Relay1T, byte Relay2T, byte BeepT)
         {
-            byte len = 10;
+            byte cmdId = 10;
             // This uses the same 11-field layout in a 16-byte frame as SetAlarmEventAction. Only
             // the parameter number (10) differs.
             byte DataLen = 16;
@@ -459,7 +459,7 @@ namespace UHFGateDemo
             Data[8] = Relay1T;
             Data[9] = Relay2T;
             Data[10] = BeepT;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -479,10 +479,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetPersionEnterEventAction(ref byte BuzzOpenT, ref byte BuzzcloseT, ref byte BuzzCnt, ref byte BuzzVol, ref byte LEDEn, ref byte LEDOpenT, ref byte LEDCloseT, ref byte LEDCnt, ref byte Relay1T, ref byte Relay2T, ref byte BeepT)
         {
-            byte len = 10;
+            byte cmdId = 10;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 BuzzOpenT = Data[0];
@@ -517,7 +517,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetPersionLeaveEventAction(byte BuzzOpenT, byte BuzzcloseT, byte BuzzCnt, byte BuzzVol, byte LEDEn, byte LEDOpenT, byte LEDCloseT, byte LEDCnt, byte Relay1T, byte Relay2T, byte BeepT)
         {
-            byte len = 11;
+            byte cmdId = 11;
             // This uses the same 11-field layout in a 16-byte frame as SetAlarmEventAction. Only
             // the parameter number (11) differs.
             byte DataLen = 16;
@@ -533,7 +533,7 @@ namespace UHFGateDemo
             Data[8] = Relay1T;
             Data[9] = Relay2T;
             Data[10] = BeepT;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
       
         /// <summary>
@@ -553,10 +553,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetPersionLeaveEventAction(ref byte BuzzOpenT, ref byte BuzzcloseT, ref byte BuzzCnt, ref byte BuzzVol, ref byte LEDEn, ref byte LEDOpenT, ref byte LEDCloseT, ref byte LEDCnt, ref byte Relay1T, ref byte Relay2T, ref byte BeepT)
         {
-            byte len = 11;
+            byte cmdId = 11;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 BuzzOpenT = Data[0];
@@ -582,13 +582,13 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetIrTriggerEn(byte InfraredTrigEn, byte DelayTime)
         {
-            byte len = 12;
+            byte cmdId = 12;
             byte DataLen = 2;
             byte[] Data = new byte[DataLen];
             // The enable flag is at offset 0 and the delay at 1, matching GetIrTriggerEn.
             Data[0] = InfraredTrigEn;
             Data[1] = DelayTime;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
         
         /// <summary>
@@ -599,10 +599,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetIrTriggerEn(ref byte InfraredTrigEn, ref byte DelayTime)
         {
-            byte len = 12;
+            byte cmdId = 12;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 InfraredTrigEn = Data[0];
@@ -618,11 +618,11 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetFilterTime(byte FliterTime)
         {
-            byte len = 13;
+            byte cmdId = 13;
             byte DataLen = 1;
             byte[] Data = new byte[DataLen];
             Data[0] = FliterTime;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
         
         /// <summary>
@@ -632,10 +632,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetFilterTime(ref byte FliterTime)
         {
-            byte len = 13;
+            byte cmdId = 13;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 FliterTime = Data[0];
@@ -652,11 +652,11 @@ namespace UHFGateDemo
         {
             // The inventory and radio parameters are numbered 30 to 37, apart from the alarm
             // parameters at 1 to 13.
-            byte len = 30;
+            byte cmdId = 30;
             byte DataLen = 1;
             byte[] Data = new byte[DataLen];
             Data[0] = InventoryType;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -666,10 +666,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetInventoryType(ref byte InventoryType)
         {
-            byte len = 30;
+            byte cmdId = 30;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 InventoryType = Data[0];
@@ -685,13 +685,13 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetInventoryParam(byte QValue, byte Session)
         {
-            byte len = 31;
+            byte cmdId = 31;
             byte DataLen = 2;
             byte[] Data = new byte[DataLen];
             // QValue is at offset 0 and Session at 1, matching GetInventoryParam.
             Data[0] = QValue;
             Data[1] = Session;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -702,10 +702,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetInventoryParam(ref byte QValue, ref byte Session)
         {
-            byte len = 31;
+            byte cmdId = 31;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 QValue = Data[0];
@@ -722,13 +722,13 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetTIDParam(byte FirstAddr, byte Length)
         {
-            byte len = 32;
+            byte cmdId = 32;
             byte DataLen = 2;
             byte[] Data = new byte[DataLen];
             // FirstAddr is at offset 0 and Length at 1, matching GetTIDParam.
             Data[0] = FirstAddr;
             Data[1] = Length;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
         
         /// <summary>
@@ -739,10 +739,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetTIDParam(ref byte FirstAddr, ref byte Length)
         {
-            byte len = 32;
+            byte cmdId = 32;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 FirstAddr = Data[0];
@@ -762,7 +762,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetMaskParam(byte MaskEn, byte MaskMem, byte[] MaskAddr, byte MaskLen, byte[]MaskData)
         {
-            byte len = 33;
+            byte cmdId = 33;
             byte DataLen = 37;
             byte[] Data = new byte[DataLen];
             Data[0] = MaskEn;
@@ -774,7 +774,7 @@ namespace UHFGateDemo
             Array.Copy(MaskAddr, 0, Data, 2, 2);
             Data[4] = MaskLen;
             Array.Copy(MaskData, 0, Data, 5, 32);
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -788,10 +788,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetMaskParam(ref byte MaskEn, ref byte MaskMem, byte[] MaskAddr, ref byte MaskLen, byte[] MaskData)
         {
-            byte len = 33;
+            byte cmdId = 33;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 MaskEn = Data[0];
@@ -814,7 +814,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetRegion(byte FreqBand, byte MaxFre, byte MinFre)
         {
-            byte len = 34;
+            byte cmdId = 34;
             byte DataLen = 3;
             byte[] Data = new byte[DataLen];
             // The order is band, then maximum, then minimum, which is the reverse of the usual
@@ -822,7 +822,7 @@ namespace UHFGateDemo
             Data[0] = FreqBand;
             Data[1] = MaxFre;
             Data[2] = MinFre;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -834,10 +834,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetRegion(ref byte FreqBand, ref byte MaxFre, ref byte MinFre)
         {
-            byte len = 34;
+            byte cmdId = 34;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 // The maximum is read from offset 1 and the minimum from offset 2, as SetRegion
@@ -856,13 +856,13 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetReaderPower(byte[] Power)
         {
-            byte len = 35;
+            byte cmdId = 35;
             byte DataLen = 8;
             byte[] Data = new byte[DataLen];
             // Exactly 8 power bytes are sent, copied in order from Power. Power must hold at least
             // 8 elements, or Array.Copy throws.
             Array.Copy(Power, 0, Data, 0, 8);
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -872,10 +872,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetReaderPower(byte[] Power)
         {
-            byte len = 35;
+            byte cmdId = 35;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 // Only the first 8 returned bytes are copied, so Power must hold at least 8
@@ -896,7 +896,7 @@ namespace UHFGateDemo
         public int SetNetWorkIP(byte[] ipAddr, byte[] SubnetMask, byte[] wgAddr, byte dhcp)
         {
             // The network parameters are numbered 50 to 52.
-            byte len = 50;
+            byte cmdId = 50;
             byte DataLen = 16;
             byte[] Data = new byte[DataLen];
             // The frame layout is IP at 0, subnet mask at 4, the wgAddr bytes at 8, and the DHCP
@@ -906,7 +906,7 @@ namespace UHFGateDemo
             Array.Copy(SubnetMask, 0, Data, 4, 4);
             Array.Copy(wgAddr, 0, Data, 8, 4);
             Data[12] = dhcp;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
         
         /// <summary>
@@ -919,10 +919,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetNetWorkIP(byte[] ipAddr, byte[] SubnetMask, byte[] wgAddr, ref byte dhcp)
         {
-            byte len = 50;
+            byte cmdId = 50;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 // Each destination array must hold at least 4 bytes. The offsets mirror
@@ -945,7 +945,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetNetWorkConnection(byte[] SvripAddr, int SvrPOrt, byte ConnectionMode, int ClientPort)
         {
-            byte len = 51;
+            byte cmdId = 51;
             byte DataLen = 9;
             byte[] Data = new byte[DataLen];
             Array.Copy(SvripAddr, 0, Data, 0, 4);
@@ -959,7 +959,7 @@ namespace UHFGateDemo
             // The connection mode comes last in the frame, after both ports, even though it is the
             // third parameter. GetNetWorkConnection reads it back from the same offset, 8.
             Data[8] = ConnectionMode;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
         
         /// <summary>
@@ -972,10 +972,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetNetWorkConnection(byte[] SvripAddr, ref int SvrPOrt, ref byte ConnectionMode, ref int ClientPort)
         {
-            byte len = 51;
+            byte cmdId = 51;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 Array.Copy(Data, 0, SvripAddr, 0, 4);
@@ -996,7 +996,7 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetTimeoutAndReconnect(int TCPTimeOut, byte TCPReconnectMode)
         {
-            byte len = 52;
+            byte cmdId = 52;
             // Four bytes are sent but only three are filled, so Data[3] always goes out as zero.
             byte DataLen = 4; 
             byte[] Data = new byte[DataLen];
@@ -1005,7 +1005,7 @@ namespace UHFGateDemo
             Data[0] = (byte)(TCPTimeOut >> 8);
             Data[1] = (byte)(TCPTimeOut & 0xFF);
             Data[2] = TCPReconnectMode;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
         /// <summary>
         /// 读取以太网连接超时
@@ -1015,10 +1015,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetTimeoutAndReconnect(ref int TCPTimeOut, ref byte TCPReconnectMode)
         {
-            byte len = 52;
+            byte cmdId = 52;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 // The timeout comes back as a big-endian 16-bit value, so 0x01 0x2C reads as 1 *
@@ -1036,11 +1036,11 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetActiveAntenna(byte antenna)
         {
-            byte len = 36;
+            byte cmdId = 36;
             byte DataLen = 1; 
             byte[] Data = new byte[DataLen];
             Data[0] = antenna;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -1050,10 +1050,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetActiveAntenna(ref byte antenna)
         {
-            byte len = 36;
+            byte cmdId = 36;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 antenna = Data[0];
@@ -1069,14 +1069,14 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int SetRSSIAndPhase (byte rssi_phase, byte rfu)
         {
-            byte len = 37;
+            byte cmdId = 37;
             byte DataLen = 2; 
             byte[] Data = new byte[DataLen];
             // The second byte is sent exactly as the caller passes it, and GetRSSIAndPhase returns
             // it unchanged.
             Data[0] = rssi_phase;
             Data[1] = rfu;
-            return Gate.Device.ConfigureController(ComAddr, len, DataLen, Data, FrmHandle);
+            return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
 
         /// <summary>
@@ -1087,10 +1087,10 @@ namespace UHFGateDemo
         /// <returns></returns>
         public int GetRSSIAndPhase(ref byte rssi_phase, ref byte rfu)
         {
-            byte len = 37;
+            byte cmdId = 37;
             byte DataLen = 255;
             byte[] Data = new byte[DataLen];
-            int re = Gate.Device.GetControllerConfig(ComAddr, len, ref DataLen, Data, FrmHandle);
+            int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
                 rssi_phase = Data[0];
