@@ -56,7 +56,7 @@ namespace UHFGateDemo
             this.btGetAction = new System.Windows.Forms.Button();
             this.btSetAction = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btBinary = new System.Windows.Forms.Button();
             this.btGetEAS = new System.Windows.Forms.Button();
             this.btSetEAS = new System.Windows.Forms.Button();
             this.gbp_custom = new System.Windows.Forms.GroupBox();
@@ -91,7 +91,7 @@ namespace UHFGateDemo
             this.Label54 = new System.Windows.Forms.Label();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.com_phase = new System.Windows.Forms.ComboBox();
             this.btGetRssiAndPhase = new System.Windows.Forms.Button();
             this.btSetRssiAndPhase = new System.Windows.Forms.Button();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
@@ -246,7 +246,7 @@ namespace UHFGateDemo
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.btClearControl = new System.Windows.Forms.Button();
             this.groupBox17 = new System.Windows.Forms.GroupBox();
-            this.button12 = new System.Windows.Forms.Button();
+            this.btGetReaderState = new System.Windows.Forms.Button();
             this.txt_reader2 = new System.Windows.Forms.TextBox();
             this.txt_reader1 = new System.Windows.Forms.TextBox();
             this.label46 = new System.Windows.Forms.Label();
@@ -326,8 +326,8 @@ namespace UHFGateDemo
             this.label31 = new System.Windows.Forms.Label();
             this.label32 = new System.Windows.Forms.Label();
             this.groupBox32 = new System.Windows.Forms.GroupBox();
-            this.button2 = new System.Windows.Forms.Button();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.btSetBaudRate = new System.Windows.Forms.Button();
+            this.com_baudrate = new System.Windows.Forms.ComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.statusBPCmdInfo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.statusBPBacklogStatu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.IR1)).BeginInit();
@@ -850,7 +850,7 @@ namespace UHFGateDemo
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.button1);
+            this.groupBox1.Controls.Add(this.btBinary);
             this.groupBox1.Controls.Add(this.btGetEAS);
             this.groupBox1.Controls.Add(this.btSetEAS);
             this.groupBox1.Controls.Add(this.gbp_custom);
@@ -863,15 +863,15 @@ namespace UHFGateDemo
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "EAS报警参数";
             // 
-            // button1
+            // btBinary
             // 
-            this.button1.Location = new System.Drawing.Point(124, 280);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(73, 23);
-            this.button1.TabIndex = 15;
-            this.button1.Text = "二进制";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btBinary.Location = new System.Drawing.Point(124, 280);
+            this.btBinary.Name = "btBinary";
+            this.btBinary.Size = new System.Drawing.Size(73, 23);
+            this.btBinary.TabIndex = 15;
+            this.btBinary.Text = "二进制";
+            this.btBinary.UseVisualStyleBackColor = true;
+            this.btBinary.Click += new System.EventHandler(this.btBinary_Click);
             // 
             // btGetEAS
             // 
@@ -1245,7 +1245,7 @@ namespace UHFGateDemo
             // 
             // groupBox4
             // 
-            this.groupBox4.Controls.Add(this.comboBox1);
+            this.groupBox4.Controls.Add(this.com_phase);
             this.groupBox4.Controls.Add(this.btGetRssiAndPhase);
             this.groupBox4.Controls.Add(this.btSetRssiAndPhase);
             this.groupBox4.Location = new System.Drawing.Point(581, 396);
@@ -1255,17 +1255,17 @@ namespace UHFGateDemo
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "RSSI和相位";
             // 
-            // comboBox1
+            // com_phase
             // 
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Items.AddRange(new object[] {
+            this.com_phase.FormattingEnabled = true;
+            this.com_phase.Items.AddRange(new object[] {
             "关闭RSSI和Phase",
             "开启RSSI，关闭Phase",
             "开启RSSI和Phase"});
-            this.comboBox1.Location = new System.Drawing.Point(9, 30);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(153, 20);
-            this.comboBox1.TabIndex = 10;
+            this.com_phase.Location = new System.Drawing.Point(9, 30);
+            this.com_phase.Name = "com_phase";
+            this.com_phase.Size = new System.Drawing.Size(153, 20);
+            this.com_phase.TabIndex = 10;
             // 
             // btGetRssiAndPhase
             // 
@@ -1285,7 +1285,7 @@ namespace UHFGateDemo
             this.btSetRssiAndPhase.TabIndex = 6;
             this.btSetRssiAndPhase.Text = "设置";
             this.btSetRssiAndPhase.UseVisualStyleBackColor = true;
-            this.btSetRssiAndPhase.Click += new System.EventHandler(this.button3_Click);
+            this.btSetRssiAndPhase.Click += new System.EventHandler(this.btSetRssiAndPhase_Click);
             // 
             // groupBox3
             // 
@@ -2901,7 +2901,7 @@ namespace UHFGateDemo
             // 
             // groupBox17
             // 
-            this.groupBox17.Controls.Add(this.button12);
+            this.groupBox17.Controls.Add(this.btGetReaderState);
             this.groupBox17.Controls.Add(this.txt_reader2);
             this.groupBox17.Controls.Add(this.txt_reader1);
             this.groupBox17.Controls.Add(this.label46);
@@ -2913,15 +2913,15 @@ namespace UHFGateDemo
             this.groupBox17.TabStop = false;
             this.groupBox17.Text = "读写器连接状态";
             // 
-            // button12
+            // btGetReaderState
             // 
-            this.button12.Location = new System.Drawing.Point(305, 47);
-            this.button12.Name = "button12";
-            this.button12.Size = new System.Drawing.Size(73, 23);
-            this.button12.TabIndex = 36;
-            this.button12.Text = "读取";
-            this.button12.UseVisualStyleBackColor = true;
-            this.button12.Click += new System.EventHandler(this.button12_Click);
+            this.btGetReaderState.Location = new System.Drawing.Point(305, 47);
+            this.btGetReaderState.Name = "btGetReaderState";
+            this.btGetReaderState.Size = new System.Drawing.Size(73, 23);
+            this.btGetReaderState.TabIndex = 36;
+            this.btGetReaderState.Text = "读取";
+            this.btGetReaderState.UseVisualStyleBackColor = true;
+            this.btGetReaderState.Click += new System.EventHandler(this.btGetReaderState_Click);
             // 
             // txt_reader2
             // 
@@ -3789,8 +3789,8 @@ namespace UHFGateDemo
             // 
             // groupBox32
             // 
-            this.groupBox32.Controls.Add(this.comboBox2);
-            this.groupBox32.Controls.Add(this.button2);
+            this.groupBox32.Controls.Add(this.com_baudrate);
+            this.groupBox32.Controls.Add(this.btSetBaudRate);
             this.groupBox32.Location = new System.Drawing.Point(124, 400);
             this.groupBox32.Name = "groupBox32";
             this.groupBox32.Size = new System.Drawing.Size(390, 66);
@@ -3798,28 +3798,28 @@ namespace UHFGateDemo
             this.groupBox32.TabStop = false;
             this.groupBox32.Text = "波特率修改";
             // 
-            // button2
+            // btSetBaudRate
             // 
-            this.button2.Location = new System.Drawing.Point(308, 22);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(73, 23);
-            this.button2.TabIndex = 36;
-            this.button2.Text = "设置";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btSetBaudRate.Location = new System.Drawing.Point(308, 22);
+            this.btSetBaudRate.Name = "btSetBaudRate";
+            this.btSetBaudRate.Size = new System.Drawing.Size(73, 23);
+            this.btSetBaudRate.TabIndex = 36;
+            this.btSetBaudRate.Text = "设置";
+            this.btSetBaudRate.UseVisualStyleBackColor = true;
+            this.btSetBaudRate.Click += new System.EventHandler(this.btSetBaudRate_Click);
             // 
-            // comboBox2
+            // com_baudrate
             // 
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Items.AddRange(new object[] {
+            this.com_baudrate.FormattingEnabled = true;
+            this.com_baudrate.Items.AddRange(new object[] {
             "19200bps",
             "38400bps",
             "57600bps",
             "115200bps"});
-            this.comboBox2.Location = new System.Drawing.Point(79, 24);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(121, 20);
-            this.comboBox2.TabIndex = 37;
+            this.com_baudrate.Location = new System.Drawing.Point(79, 24);
+            this.com_baudrate.Name = "com_baudrate";
+            this.com_baudrate.Size = new System.Drawing.Size(121, 20);
+            this.com_baudrate.TabIndex = 37;
             // 
             // ConfigForm
             // 

@@ -95,12 +95,12 @@ namespace UHFGateDemo
                 radioButton_band2.Checked = true;
                 com_contype.SelectedIndex = 0;
                 cbb_Reconnect.SelectedIndex = 0;
-                comboBox1.SelectedIndex = 0;
+                com_phase.SelectedIndex = 0;
                 // The device work mode is used directly as a combo index. If it is out of range,
-                // this throws, the catch skips the last line, and comboBox2 keeps its designer
+                // this throws, the catch skips the last line, and com_baudrate keeps its designer
                 // value.
                 com_mode.SelectedIndex = MainForm.man.WorkMode;
-                comboBox2.SelectedIndex = 1;
+                com_baudrate.SelectedIndex = 1;
             }
             catch (Exception ex)
             {
@@ -221,7 +221,7 @@ namespace UHFGateDemo
             AddCmdLog("GetCustomAlarmRules", btGetEAS.Text, fCmdRet);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btBinary_Click(object sender, EventArgs e)
         {
             BinaryForm bin = new BinaryForm();
             DialogResult dr = bin.ShowDialog();

@@ -350,7 +350,7 @@ namespace UHFGateDemo
 
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btSetRssiAndPhase_Click(object sender, EventArgs e)
         {
             try
             {
@@ -359,7 +359,7 @@ namespace UHFGateDemo
 
                 // The combo index is sent as the phase code and RSSI is always sent as 0. With no
                 // selection, -1 casts to 255 in the default unchecked context.
-                phase = (byte)comboBox1.SelectedIndex;
+                phase = (byte)com_phase.SelectedIndex;
                 fCmdRet = MainForm.man.SetRSSIAndPhase(phase, RSSI);
             }
             catch (System.Exception ex)
@@ -380,7 +380,7 @@ namespace UHFGateDemo
                 {
                     // A phase at or beyond the combo's item count throws, and the throw is caught
                     // below. The returned RSSI is not shown.
-                    comboBox1.SelectedIndex = phase;
+                    com_phase.SelectedIndex = phase;
                 }
             }
             catch (System.Exception ex)
@@ -419,13 +419,13 @@ namespace UHFGateDemo
             AddCmdLog("GetReaderVersion", btGetRfidVersion.Text, fCmdRet);
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btSetBaudRate_Click(object sender, EventArgs e)
         {
             // The combo index is sent as the baud code, and no selection gives 255. There is no
             // try block here, so an exception from SetBaudRate is not caught in this method.
-            byte btBaud = (byte)comboBox2.SelectedIndex;
+            byte btBaud = (byte)com_baudrate.SelectedIndex;
             fCmdRet = Gate.Device.SetBaudRate(MainForm.man.ComAddr, btBaud, MainForm.man.FrmHandle);
-            AddCmdLog("SetBaudRate", button2.Text, fCmdRet);
+            AddCmdLog("SetBaudRate", btSetBaudRate.Text, fCmdRet);
         }
 
         /// <summary>

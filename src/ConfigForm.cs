@@ -322,7 +322,7 @@ namespace UHFGateDemo
 
 		private Button btSetEAS;
 
-		private Button button1;
+		private Button btBinary;
 
 		private CheckBox check_acteas;
 
@@ -338,7 +338,7 @@ namespace UHFGateDemo
 
 		private GroupBox groupBox17;
 
-		private Button button12;
+		private Button btGetReaderState;
 
 		private TextBox txt_reader2;
 
@@ -636,13 +636,13 @@ namespace UHFGateDemo
 
 		private Button btGetRssiAndPhase;
 
-		private ComboBox comboBox1;
+		private ComboBox com_phase;
 
 		private GroupBox groupBox32;
 
-		private ComboBox comboBox2;
+		private ComboBox com_baudrate;
 
-		private Button button2;
+		private Button btSetBaudRate;
 
 		/// <summary>
 		/// This starts as the communication error code. A handler that throws before its first
@@ -1028,7 +1028,7 @@ namespace UHFGateDemo
 			AddCmdLog("ClearBuffer", btClearControl.Text, fCmdRet);
 		}
 
-		private void button12_Click(object sender, EventArgs e)
+		private void btGetReaderState_Click(object sender, EventArgs e)
 		{
 			byte ReaderState = 0;
 			txt_reader1.Text = "";

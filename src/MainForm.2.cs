@@ -32,7 +32,7 @@ namespace UHFGateDemo
         public const int WM_SENDINVRSSI = USER + 107;//用户定义的自定义消息，用于向主窗体仿真RSSI消息
         public const int WM_SENDEASRSSI = USER + 108;//用户定义的自定义消息，用于向主窗体EAS RSSI消息
         public const int WM_SENDINVPHASE = USER + 109;//用户定义的自定义消息，用于向主窗体仿真相位消息
-        public const int WM_SENEASPHASE = USER + 110;//用户定义的自定义消息，用于向主窗体EAS相位消息
+        public const int WM_SENDEASPHASE = USER + 110;//用户定义的自定义消息，用于向主窗体EAS相位消息
 
         /// <summary>
         /// This starts as 0x30, which GetReturnCodeDesc reports as a communication error. Any log
@@ -99,7 +99,7 @@ namespace UHFGateDemo
         /// Re-entry guard for timer2_Tick. Messages sent from inside the tick are dispatched
         /// synchronously and can pump further timer ticks.
         /// </summary>
-        private bool isRuning = false;      //表示当前是否在循环接收
+        private bool isRunning = false;      //表示当前是否在循环接收
         private System.ComponentModel.IContainer components = null;
 
 
@@ -229,8 +229,8 @@ namespace UHFGateDemo
                 string time2 = ctMsg.Year.ToString() + "-" + ctMsg.Month.ToString().PadLeft(2, '0') + "-" + Convert.ToInt32(strarrayMsg[0].Substring(0, 2), 16).ToString().PadLeft(2, '0') + " " + Convert.ToInt32(strarrayMsg[0].Substring(2, 2), 16).ToString().PadLeft(2, '0') + ":" + Convert.ToInt32(
                    strarrayMsg[0].Substring(4, 2), 16).ToString().PadLeft(2, '0') + ":" + Convert.ToInt32(strarrayMsg[0].Substring(6, 2), 16).ToString().PadLeft(2, '0') + "." + Convert.ToInt32(strarrayMsg[0].Substring(8, 4), 16).ToString().PadLeft(3, '0');
                 // The field order from parseMsg is time, direction, in count, out count, online
-                // count. Index 4 therefore holds the online count, and it is written to txtOnlie.
-                txtOnlie.Text = strarrayMsg[4];
+                // count. Index 4 therefore holds the online count, and it is written to txtOnline.
+                txtOnline.Text = strarrayMsg[4];
                 txtIn.Text = strarrayMsg[2];
                 txtOut.Text = strarrayMsg[3];
                 // Direction 0 means entering and 1 means leaving. Any other value means the
@@ -321,7 +321,7 @@ namespace UHFGateDemo
                     mlist.Clear();
                     txtNum.Text = "0";//标签张数
                     txtTime.Text = "00:00:00";//扫描时间
-                    txtOnlie.Text = "0";	//在馆人数
+                    txtOnline.Text = "0";	//在馆人数
                     txtIn.Text = "0";
                     txtOut.Text = "0";
                     txtStatus.Text = "";//进馆状态
@@ -452,7 +452,7 @@ namespace UHFGateDemo
                 break;
                 #endregion
                 #region     //EAS相位消息
-                case WM_SENEASPHASE:
+                case WM_SENDEASPHASE:
                 string strEASPhase = Marshal.PtrToStringAnsi(m.LParam);//将指针类型变量转换成字符串
                 string[] strEASPhaseArray = strEASPhase.Split(new char[1] { ',' });
 
@@ -572,7 +572,7 @@ namespace UHFGateDemo
         /// The buttons are enabled only if the port opened with return code 0. The later steps
         /// still run even if they fail.
         /// </summary>
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void btConnect_Click(object sender, EventArgs e)
         {
             try
             {
@@ -655,7 +655,7 @@ namespace UHFGateDemo
         }
 
         //关闭当前连接的串口
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void btDisConnect_Click(object sender, EventArgs e)
         {
             try
             {
@@ -703,7 +703,7 @@ namespace UHFGateDemo
         /// <summary>
         /// Opens the command dialog and gives it this form's grid so it can write to the same rows.
         /// </summary>
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void btConfig_Click(object sender, EventArgs e)
         {
             ConfigForm frm = new ConfigForm();
             frm.gbView1 = dataGridView1;
@@ -748,7 +748,7 @@ namespace UHFGateDemo
         /// <summary>
         /// 窗体加载
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
 
             // The grid takes the form width minus the 300-pixel side panel. Columns share (width -
@@ -833,7 +833,7 @@ namespace UHFGateDemo
         /// Stop only clears the flag and the timer. The polling thread finishes its current call
         /// and then restores the buttons through BeginInvoke.
         /// </summary>
-        private void toolStripButton5_Click(object sender, EventArgs e)
+        private void btStop_Click(object sender, EventArgs e)
         {
             timer2.Enabled = false;
             this.beginScan = false;
@@ -868,7 +868,7 @@ namespace UHFGateDemo
             beginScan = true;
             this.btUpdate.Enabled = false;
             // Resets the tick guard so that the first tick after start is not skipped.
-            this.isRuning = false;
+            this.isRunning = false;
             timer2.Enabled = true;
             // This must be read before the thread starts, because the thread reads SendAck on
             // every batch.
@@ -1215,7 +1215,7 @@ namespace UHFGateDemo
                         temp = temp + "," + weakRssi;
                         temp = temp + "," + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:N3}", phaseValue * 0.08789f % 180f);
                         temp = temp + "," + freqency;
-                        SendMessage(ptrWnd1, WM_SENEASPHASE, IntPtr.Zero, temp);
+                        SendMessage(ptrWnd1, WM_SENDEASPHASE, IntPtr.Zero, temp);
                     }
                 }
             }
@@ -1225,8 +1225,8 @@ namespace UHFGateDemo
         //时间函数
         private void timer2_Tick(object sender, EventArgs e)
         {
-            if (isRuning) return;
-            isRuning = true;
+            if (isRunning) return;
+            isRunning = true;
             long interval = Environment.TickCount - beginTime;//运行时间
             // The display is minutes, seconds and interval % 1000, as in MainForm. For example,
             // 3,725,500 ms gives "62:05:500".
@@ -1262,7 +1262,7 @@ namespace UHFGateDemo
                 }
 
             }
-            isRuning = false;
+            isRunning = false;
         }
         #endregion
         #endregion
@@ -1362,7 +1362,7 @@ namespace UHFGateDemo
             this.txtStatus = new System.Windows.Forms.Label();
             this.txtOut = new System.Windows.Forms.Label();
             this.txtIn = new System.Windows.Forms.Label();
-            this.txtOnlie = new System.Windows.Forms.Label();
+            this.txtOnline = new System.Windows.Forms.Label();
             this.txtTime = new System.Windows.Forms.Label();
             this.txtNum = new System.Windows.Forms.Label();
             this.lbStatus = new System.Windows.Forms.Label();
@@ -1439,7 +1439,7 @@ namespace UHFGateDemo
             this.btConnect.Size = new System.Drawing.Size(40, 40);
             this.btConnect.Text = "连接设备";
             this.btConnect.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.btConnect.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.btConnect.Click += new System.EventHandler(this.btConnect_Click);
             // 
             // toolStripSeparator1
             // 
@@ -1460,7 +1460,7 @@ namespace UHFGateDemo
             this.btDisConnect.Size = new System.Drawing.Size(40, 40);
             this.btDisConnect.Tag = "";
             this.btDisConnect.Text = "关闭连接  ";
-            this.btDisConnect.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.btDisConnect.Click += new System.EventHandler(this.btDisConnect_Click);
             // 
             // toolStripSeparator2
             // 
@@ -1477,7 +1477,7 @@ namespace UHFGateDemo
             this.btConfig.Name = "btConfig";
             this.btConfig.Size = new System.Drawing.Size(40, 40);
             this.btConfig.Text = "控制器命令";
-            this.btConfig.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.btConfig.Click += new System.EventHandler(this.btConfig_Click);
             // 
             // toolStripSeparator3
             // 
@@ -1511,7 +1511,7 @@ namespace UHFGateDemo
             this.btStop.Name = "btStop";
             this.btStop.Size = new System.Drawing.Size(40, 40);
             this.btStop.Text = "停止";
-            this.btStop.Click += new System.EventHandler(this.toolStripButton5_Click);
+            this.btStop.Click += new System.EventHandler(this.btStop_Click);
             // 
             // toolStripSeparator5
             // 
@@ -1690,7 +1690,7 @@ namespace UHFGateDemo
             this.lbonline.Controls.Add(this.txtStatus);
             this.lbonline.Controls.Add(this.txtOut);
             this.lbonline.Controls.Add(this.txtIn);
-            this.lbonline.Controls.Add(this.txtOnlie);
+            this.lbonline.Controls.Add(this.txtOnline);
             this.lbonline.Controls.Add(this.txtTime);
             this.lbonline.Controls.Add(this.txtNum);
             this.lbonline.Controls.Add(this.lbStatus);
@@ -1837,15 +1837,15 @@ namespace UHFGateDemo
             this.txtIn.TabIndex = 10;
             this.txtIn.Text = "0";
             // 
-            // txtOnlie
+            // txtOnline
             // 
-            this.txtOnlie.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtOnlie.ForeColor = System.Drawing.Color.Crimson;
-            this.txtOnlie.Location = new System.Drawing.Point(130, 229);
-            this.txtOnlie.Name = "txtOnlie";
-            this.txtOnlie.Size = new System.Drawing.Size(140, 25);
-            this.txtOnlie.TabIndex = 9;
-            this.txtOnlie.Text = "0";
+            this.txtOnline.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtOnline.ForeColor = System.Drawing.Color.Crimson;
+            this.txtOnline.Location = new System.Drawing.Point(130, 229);
+            this.txtOnline.Name = "txtOnline";
+            this.txtOnline.Size = new System.Drawing.Size(140, 25);
+            this.txtOnline.TabIndex = 9;
+            this.txtOnline.Text = "0";
             // 
             // txtTime
             // 
@@ -2017,7 +2017,7 @@ namespace UHFGateDemo
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "UHFGate 演示软件 V1.0.1";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.Resize += new System.EventHandler(this.MainForm_Resize);
             this.toolStrip1.ResumeLayout(false);
@@ -2069,7 +2069,7 @@ namespace UHFGateDemo
         private System.Windows.Forms.Label txtStatus;
         private System.Windows.Forms.Label txtOut;
         private System.Windows.Forms.Label txtIn;
-        private System.Windows.Forms.Label txtOnlie;
+        private System.Windows.Forms.Label txtOnline;
         private System.Windows.Forms.Label txtTime;
         private System.Windows.Forms.Label txtNum;
         internal System.Windows.Forms.StatusBar StatusBar1;

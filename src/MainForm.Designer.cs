@@ -74,7 +74,7 @@ namespace UHFGateDemo
             this.txtStatus = new System.Windows.Forms.Label();
             this.txtOut = new System.Windows.Forms.Label();
             this.txtIn = new System.Windows.Forms.Label();
-            this.txtOnlie = new System.Windows.Forms.Label();
+            this.txtOnline = new System.Windows.Forms.Label();
             this.txtTime = new System.Windows.Forms.Label();
             this.txtNum = new System.Windows.Forms.Label();
             this.lbStatus = new System.Windows.Forms.Label();
@@ -151,7 +151,7 @@ namespace UHFGateDemo
             this.btConnect.Size = new System.Drawing.Size(40, 40);
             this.btConnect.Text = "连接设备";
             this.btConnect.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.btConnect.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.btConnect.Click += new System.EventHandler(this.btConnect_Click);
             // 
             // toolStripSeparator1
             // 
@@ -172,7 +172,7 @@ namespace UHFGateDemo
             this.btDisConnect.Size = new System.Drawing.Size(40, 40);
             this.btDisConnect.Tag = "";
             this.btDisConnect.Text = "关闭连接  ";
-            this.btDisConnect.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.btDisConnect.Click += new System.EventHandler(this.btDisConnect_Click);
             // 
             // toolStripSeparator2
             // 
@@ -189,7 +189,7 @@ namespace UHFGateDemo
             this.btConfig.Name = "btConfig";
             this.btConfig.Size = new System.Drawing.Size(40, 40);
             this.btConfig.Text = "控制器命令";
-            this.btConfig.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.btConfig.Click += new System.EventHandler(this.btConfig_Click);
             // 
             // toolStripSeparator3
             // 
@@ -223,7 +223,7 @@ namespace UHFGateDemo
             this.btStop.Name = "btStop";
             this.btStop.Size = new System.Drawing.Size(40, 40);
             this.btStop.Text = "停止";
-            this.btStop.Click += new System.EventHandler(this.toolStripButton5_Click);
+            this.btStop.Click += new System.EventHandler(this.btStop_Click);
             // 
             // toolStripSeparator5
             // 
@@ -406,7 +406,7 @@ namespace UHFGateDemo
             this.lbonline.Controls.Add(this.txtStatus);
             this.lbonline.Controls.Add(this.txtOut);
             this.lbonline.Controls.Add(this.txtIn);
-            this.lbonline.Controls.Add(this.txtOnlie);
+            this.lbonline.Controls.Add(this.txtOnline);
             this.lbonline.Controls.Add(this.txtTime);
             this.lbonline.Controls.Add(this.txtNum);
             this.lbonline.Controls.Add(this.lbStatus);
@@ -553,15 +553,15 @@ namespace UHFGateDemo
             this.txtIn.TabIndex = 10;
             this.txtIn.Text = "0";
             // 
-            // txtOnlie
+            // txtOnline
             // 
-            this.txtOnlie.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtOnlie.ForeColor = System.Drawing.Color.Crimson;
-            this.txtOnlie.Location = new System.Drawing.Point(130, 229);
-            this.txtOnlie.Name = "txtOnlie";
-            this.txtOnlie.Size = new System.Drawing.Size(140, 25);
-            this.txtOnlie.TabIndex = 9;
-            this.txtOnlie.Text = "0";
+            this.txtOnline.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtOnline.ForeColor = System.Drawing.Color.Crimson;
+            this.txtOnline.Location = new System.Drawing.Point(130, 229);
+            this.txtOnline.Name = "txtOnline";
+            this.txtOnline.Size = new System.Drawing.Size(140, 25);
+            this.txtOnline.TabIndex = 9;
+            this.txtOnline.Text = "0";
             // 
             // txtTime
             // 
@@ -735,7 +735,7 @@ namespace UHFGateDemo
             this.Text = "UHFGate DS902 Demo";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.Resize += new System.EventHandler(this.MainForm_Resize);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
@@ -784,7 +784,7 @@ namespace UHFGateDemo
 		private System.Windows.Forms.Label txtStatus;
 		private System.Windows.Forms.Label txtOut;
 		private System.Windows.Forms.Label txtIn;
-		private System.Windows.Forms.Label txtOnlie;
+		private System.Windows.Forms.Label txtOnline;
 		private System.Windows.Forms.Label txtTime;
         internal System.Windows.Forms.StatusBarPanel IR1;
         private System.Windows.Forms.StatusBarPanel IR2;

@@ -36,7 +36,7 @@ namespace UHFGateDemo
         public const int WM_SENDINVRSSI = USER + 107;
         public const int WM_SENDEASRSSI = USER + 108;
         public const int WM_SENDINVPHASE = USER + 109;
-        public const int WM_SENEASPHASE = USER + 110;
+        public const int WM_SENDEASPHASE = USER + 110;
 
 		/// <summary>
 		/// Starts at 0x30, which GetReturnCodeDesc reports as a communication error until a call
@@ -269,7 +269,7 @@ namespace UHFGateDemo
 
                 // Fields after the header are direction, then the counters in the order the parser
                 // packed them. [2] goes to In, [3] to Out and [4] to On-site.
-                txtOnlie.Text = msgBuffer[4];
+                txtOnline.Text = msgBuffer[4];
                 txtIn.Text = msgBuffer[2];
                 txtOut.Text = msgBuffer[3];
 
@@ -365,7 +365,7 @@ namespace UHFGateDemo
 
                     txtNum.Text = "0";
                     txtTime.Text = "00:00:00";
-                    txtOnlie.Text = "0";
+                    txtOnline.Text = "0";
                     txtIn.Text = "0";
                     txtOut.Text = "0";
                     txtStatus.Text = "";
@@ -478,7 +478,7 @@ namespace UHFGateDemo
         #endregion
 
         #region toolstrip button
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void btConnect_Click(object sender, EventArgs e)
 		{
             try
             {
@@ -575,7 +575,7 @@ namespace UHFGateDemo
             return sb.ToString().ToUpper();
         }
 
-		private void toolStripButton2_Click(object sender, System.EventArgs e)
+		private void btDisConnect_Click(object sender, System.EventArgs e)
 		{
             try
             {
@@ -619,7 +619,7 @@ namespace UHFGateDemo
             }
 		}
 
-        private void toolStripButton3_Click(object sender, System.EventArgs e)
+        private void btConfig_Click(object sender, System.EventArgs e)
 		{
 			ConfigForm cForm = new ConfigForm();
 			// The configuration form is given the grid itself, so it can change what is displayed
@@ -663,7 +663,7 @@ namespace UHFGateDemo
 		#endregion
 
 		#region "响应事件"
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void MainForm_Load(object sender, System.EventArgs e)
 		{
 			this.lbonline.Width = 300;
 			this.dataGridView1.Width = this.Width - 300;
@@ -741,7 +741,7 @@ namespace UHFGateDemo
 		/// Only clears the flag. The reader thread stops after its current native call returns, and
 		/// its final callback re-enables the buttons.
 		/// </summary>
-		private void toolStripButton5_Click(object sender, System.EventArgs e)
+		private void btStop_Click(object sender, System.EventArgs e)
 		{
 			timer2.Enabled = false;
 			beginScan = false;
@@ -758,7 +758,7 @@ namespace UHFGateDemo
 			
 		}
 
-        bool isRuning = false;
+        bool isRunning = false;
         #endregion
 
 		/// <summary>
@@ -779,7 +779,7 @@ namespace UHFGateDemo
 			beginScan = true;
 
             btUpdate.Enabled = false;
-            isRuning = false;
+            isRunning = false;
 			timer2.Enabled = true;
 
             SendAck = CheckAnswerACK();
@@ -1223,9 +1223,9 @@ namespace UHFGateDemo
 		{
 			// Prevents a nested tick from processing while a previous tick is still dispatching
 			// messages.
-			if (isRuning)
+			if (isRunning)
                 return;
-            isRuning = true;
+            isRunning = true;
 
             // Shown as mm:ss:fff without wrapping minutes. For example, 125340 ms shows
             // "02:05:340".
@@ -1262,7 +1262,7 @@ namespace UHFGateDemo
 				parseMsg(m1.MsgType, m1.MsgLength, m1.MsgData, ptrWnd1);
 			}
 
-            isRuning = false;
+            isRunning = false;
 		}
 
 		private void toolStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)

@@ -156,7 +156,7 @@ namespace UHFGateDemo.Tests
             {
                 Get<RadioButton>(config, "radioButton_AFI").Checked = true;
                 Get<RadioButton>(config, "rb_custom").Checked = true;
-                Ui.Dialog<BinaryForm>(() => Ui.Click(config, "button1"), bits =>
+                Ui.Dialog<BinaryForm>(() => Ui.Click(config, "btBinary"), bits =>
                 {
                     Get<NumericUpDown>(bits, "numBytes").Value = 2;
                     DataGridView mask = Get<DataGridView>(bits, "dgvMaskEn");
@@ -316,7 +316,7 @@ namespace UHFGateDemo.Tests
             {
                 for (int ant = 1; ant <= 8; ant++)
                     Check(config, "chk_ant" + ant, ant == 1 || ant == 3 || ant == 8);
-                Get<ComboBox>(config, "comboBox1").SelectedIndex = 2;
+                Get<ComboBox>(config, "com_phase").SelectedIndex = 2;
                 Ui.Click(config, "btSetAntenna");
                 Ui.Click(config, "btSetRssiAndPhase");
             });
@@ -325,7 +325,7 @@ namespace UHFGateDemo.Tests
                 Ui.Click(config, "btGetAntenna");
                 Assert.Equal(new[] { 1, 3, 8 }, Enumerable.Range(1, 8).Where(ant => Get<CheckBox>(config, "chk_ant" + ant).Checked));
                 Ui.Click(config, "btGetRssiAndPhase");
-                Assert.Equal(2, Get<ComboBox>(config, "comboBox1").SelectedIndex);
+                Assert.Equal(2, Get<ComboBox>(config, "com_phase").SelectedIndex);
                 Ui.Click(config, "btGetReturnloss");
                 Assert.Equal(Enumerable.Range(10, 8).Select(loss => loss.ToString()), Texts(config, Enumerable.Range(1, 8).Select(ant => "txtloss" + ant).ToArray()));
                 Logged(config, "btGetReturnloss");
@@ -412,7 +412,7 @@ namespace UHFGateDemo.Tests
                 Ui.Click(config, "btSetGPIO");
                 Ui.Click(config, "btGetGPIO");
                 Assert.Equal(new[] { true, false, true, false }, new[] { "chk_gp11", "chk_gp12", "chk_gp13", "chk_gp14" }.Select(name => Get<CheckBox>(config, name).Checked));
-                Ui.Click(config, "button12");
+                Ui.Click(config, "btGetReaderState");
                 Assert.Equal(new[] { "连接正常", "连接正常" }, Texts(config, "txt_reader1", "txt_reader2"));
                 Ui.Click(config, "btClearControl");
                 Logged(config, "btClearControl");
@@ -433,10 +433,10 @@ namespace UHFGateDemo.Tests
                 Get<ComboBox>(config, "cbb_ch1").SelectedIndex = 0;
                 Get<ComboBox>(config, "cbb_relayNum").SelectedIndex = 1;
                 Get<NumericUpDown>(config, "nums_relay").Value = 5;
-                Get<ComboBox>(config, "comboBox2").SelectedIndex = 3;
-                foreach (string button in new[] { "btBeepAndLed", "btSetRelay", "button2" })
+                Get<ComboBox>(config, "com_baudrate").SelectedIndex = 3;
+                foreach (string button in new[] { "btBeepAndLed", "btSetRelay", "btSetBaudRate" })
                     Ui.Click(config, button);
-                Logged(config, "button2");
+                Logged(config, "btSetBaudRate");
             });
             string[] log = GateStandIn.Log(mark);
             Assert.Contains(log, line => line.StartsWith("SetBuzzer(addr=0x01, on=1, off=2, count=3, volume=4)"));
@@ -489,11 +489,11 @@ namespace UHFGateDemo.Tests
             WithConfig(config =>
             {
                 Get<ComboBox>(config, "com_mode").SelectedIndex = 1;
-                Get<ComboBox>(config, "comboBox1").SelectedIndex = 1;
+                Get<ComboBox>(config, "com_phase").SelectedIndex = 1;
                 Ui.Click(config, "bt_ModeGet");
                 Ui.Click(config, "btGetIvtParam");
                 Ui.Click(config, "btGetRssiAndPhase");
-                Assert.Equal(new[] { 1, 4, 0, 1 }, new[] { "com_mode", "com_qvalue", "com_session", "comboBox1" }.Select(name => Get<ComboBox>(config, name).SelectedIndex));
+                Assert.Equal(new[] { 1, 4, 0, 1 }, new[] { "com_mode", "com_qvalue", "com_session", "com_phase" }.Select(name => Get<ComboBox>(config, name).SelectedIndex));
             });
             Assert.Equal(0, MainForm.man.SetWorkMode(0));
         }

@@ -199,7 +199,7 @@ namespace UHFGateDemo.Tests
             Assert.Equal("5|E2 00 55 55 |||||Simulated EAS Alarm", Row(4));
             Assert.Equal("6|None|||||Standard EAS Alarm (NXP)", Row(5));
             Assert.Equal("4", Text("txtNum"));
-            Assert.Equal(new[] { "5", "3", "2", "Exiting" }, new[] { "txtIn", "txtOut", "txtOnlie", "txtStatus" }.Select(Text));
+            Assert.Equal(new[] { "5", "3", "2", "Exiting" }, new[] { "txtIn", "txtOut", "txtOnline", "txtStatus" }.Select(Text));
             Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), ((Bitmap)Ui.Get<PictureBox>(main, "pic_ir2").BackgroundImage).GetPixel(0, 0).ToArgb());
             Assert.Equal(Color.FromArgb(128, 128, 128).ToArgb(), ((Bitmap)Ui.Get<PictureBox>(main, "pic_ir3").BackgroundImage).GetPixel(0, 0).ToArgb());
             Assert.Equal(new[] { "btDisConnect", "btConfig", "btStart", "btLoaddefault", "btRestart" }, EnabledButtons());
@@ -263,7 +263,7 @@ namespace UHFGateDemo.Tests
             Ui.Click(main, "btrefresh");
             Assert.Equal(0, grid.Rows.Count);
             Assert.Equal(new[] { "0", "00:00:00", "0", "0", "0", "" },
-                new[] { "txtNum", "txtTime", "txtIn", "txtOut", "txtOnlie", "txtStatus" }.Select(Text));
+                new[] { "txtNum", "txtTime", "txtIn", "txtOut", "txtOnline", "txtStatus" }.Select(Text));
         }
 
         [Fact]
