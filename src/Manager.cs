@@ -59,11 +59,11 @@ namespace UHFGateDemo
         {
             byte cmdId = 1;
             byte data_receiveLen=255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if(ProCmd==0)
             {
-                NewComAddr = data_receievebuf[0];
+                NewComAddr = data_receivebuf[0];
             }
             return ProCmd;
         }
@@ -82,11 +82,11 @@ namespace UHFGateDemo
         {
             byte cmdId = 2;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                WorkMode = data_receievebuf[0];
+                WorkMode = data_receivebuf[0];
             }
             return ProCmd;
         }
@@ -107,12 +107,12 @@ namespace UHFGateDemo
         {
             byte cmdId = 3;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                AlarmMode = data_receievebuf[0];
-                AlarmType = data_receievebuf[1];
+                AlarmMode = data_receivebuf[0];
+                AlarmType = data_receivebuf[1];
             }
             return ProCmd;
         }
@@ -138,13 +138,13 @@ namespace UHFGateDemo
         {
             byte cmdId = 4;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            Array.Copy(action, 0, data_receievebuf, 0, 4);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            Array.Copy(action, 0, data_receivebuf, 0, 4);
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                Array.Copy(data_receievebuf, 0, action, 0, 4);
+                Array.Copy(data_receivebuf, 0, action, 0, 4);
             }
 
             return ProCmd;
@@ -175,14 +175,14 @@ namespace UHFGateDemo
         {
             byte cmdId = 5;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                Array.Copy(data_receievebuf, 0, MaskEn, 0, 62);
-                Array.Copy(data_receievebuf, 62, MaskData, 0, 62);
-                MinLen = data_receievebuf[124];
-                MaxLen = data_receievebuf[125];              
+                Array.Copy(data_receivebuf, 0, MaskEn, 0, 62);
+                Array.Copy(data_receivebuf, 62, MaskData, 0, 62);
+                MinLen = data_receivebuf[124];
+                MaxLen = data_receivebuf[125];              
             }
             return ProCmd;
 
@@ -223,21 +223,21 @@ namespace UHFGateDemo
         {
             byte cmdId = 6;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                BuzzOpenT = data_receievebuf[0];
-                BuzzcloseT = data_receievebuf[1];
-                BuzzCnt = data_receievebuf[2];
-                BuzzVol = data_receievebuf[3];
-                LEDEn = data_receievebuf[4];
-                LEDOpenT = data_receievebuf[5];
-                LEDCloseT = data_receievebuf[6];
-                LEDCnt = data_receievebuf[7];
-                Relay1T = data_receievebuf[8];
-                Relay2T = data_receievebuf[9];
-                BeepT = data_receievebuf[10];
+                BuzzOpenT = data_receivebuf[0];
+                BuzzcloseT = data_receivebuf[1];
+                BuzzCnt = data_receivebuf[2];
+                BuzzVol = data_receivebuf[3];
+                LEDEn = data_receivebuf[4];
+                LEDOpenT = data_receivebuf[5];
+                LEDCloseT = data_receivebuf[6];
+                LEDCnt = data_receivebuf[7];
+                Relay1T = data_receivebuf[8];
+                Relay2T = data_receivebuf[9];
+                BeepT = data_receivebuf[10];
             }
             return ProCmd;
         }
@@ -260,14 +260,14 @@ namespace UHFGateDemo
         {
             byte cmdId = 7;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
                 // Unpacks the same bit positions that SetMsgEn writes, so each output is 0 or 1.
-                PersionEn = (byte)(data_receievebuf[0] & 0x01);
-                IREn = (byte)((data_receievebuf[0] >>1) & 0x01);
-                NoALarmEn = (byte)((data_receievebuf[0] >>2)& 0x01);
+                PersionEn = (byte)(data_receivebuf[0] & 0x01);
+                IREn = (byte)((data_receivebuf[0] >>1) & 0x01);
+                NoALarmEn = (byte)((data_receivebuf[0] >>2)& 0x01);
             }
             return ProCmd;
         }
@@ -287,12 +287,12 @@ namespace UHFGateDemo
         {
             byte cmdId = 8;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                MsgAutoUpload = data_receievebuf[0];
-                MsgAck= data_receievebuf[1];
+                MsgAutoUpload = data_receivebuf[0];
+                MsgAck= data_receivebuf[1];
             }
             return ProCmd;
         }
@@ -311,11 +311,11 @@ namespace UHFGateDemo
         {
             byte cmdId = 9;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                Direction = data_receievebuf[0];
+                Direction = data_receivebuf[0];
             }
             return ProCmd;
         }
@@ -351,21 +351,21 @@ namespace UHFGateDemo
         {
             byte cmdId = 10;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                BuzzOpenT = data_receievebuf[0];
-                BuzzcloseT = data_receievebuf[1];
-                BuzzCnt = data_receievebuf[2];
-                BuzzVol = data_receievebuf[3];
-                LEDEn = data_receievebuf[4];
-                LEDOpenT = data_receievebuf[5];
-                LEDCloseT = data_receievebuf[6];
-                LEDCnt = data_receievebuf[7];
-                Relay1T = data_receievebuf[8];
-                Relay2T = data_receievebuf[9];
-                BeepT = data_receievebuf[10];
+                BuzzOpenT = data_receivebuf[0];
+                BuzzcloseT = data_receivebuf[1];
+                BuzzCnt = data_receivebuf[2];
+                BuzzVol = data_receivebuf[3];
+                LEDEn = data_receivebuf[4];
+                LEDOpenT = data_receivebuf[5];
+                LEDCloseT = data_receivebuf[6];
+                LEDCnt = data_receivebuf[7];
+                Relay1T = data_receivebuf[8];
+                Relay2T = data_receivebuf[9];
+                BeepT = data_receivebuf[10];
             }
             return ProCmd;
         }
@@ -401,21 +401,21 @@ namespace UHFGateDemo
         {
             byte cmdId = 11;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                BuzzOpenT = data_receievebuf[0];
-                BuzzcloseT = data_receievebuf[1];
-                BuzzCnt = data_receievebuf[2];
-                BuzzVol = data_receievebuf[3];
-                LEDEn = data_receievebuf[4];
-                LEDOpenT = data_receievebuf[5];
-                LEDCloseT = data_receievebuf[6];
-                LEDCnt = data_receievebuf[7];
-                Relay1T = data_receievebuf[8];
-                Relay2T = data_receievebuf[9];
-                BeepT = data_receievebuf[10];
+                BuzzOpenT = data_receivebuf[0];
+                BuzzcloseT = data_receivebuf[1];
+                BuzzCnt = data_receivebuf[2];
+                BuzzVol = data_receivebuf[3];
+                LEDEn = data_receivebuf[4];
+                LEDOpenT = data_receivebuf[5];
+                LEDCloseT = data_receivebuf[6];
+                LEDCnt = data_receivebuf[7];
+                Relay1T = data_receivebuf[8];
+                Relay2T = data_receivebuf[9];
+                BeepT = data_receivebuf[10];
             }
             return ProCmd;
         }
@@ -435,36 +435,36 @@ namespace UHFGateDemo
         {
             byte cmdId = 12;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            byte[] data_receivebuf = new byte[data_receiveLen];
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                InfraredTrigEn = data_receievebuf[0];
-                DelayTime = data_receievebuf[1];
+                InfraredTrigEn = data_receivebuf[0];
+                DelayTime = data_receivebuf[1];
             }
             return ProCmd;
         }
 
-        public int SetFilterTime(byte FliterTime)
+        public int SetFilterTime(byte FilterTime)
         {
             byte cmdId = 13;
             byte data_len = 1;
             byte[] data_sendbuf = new byte[data_len];
-            data_sendbuf[0] = FliterTime;
+            data_sendbuf[0] = FilterTime;
 
             return Gate.Device.ConfigureController(ComAddr, cmdId, data_len, data_sendbuf, FrmHandle);
         }
 
-        public int GetFilterTime(ref byte FliterTime)
+        public int GetFilterTime(ref byte FilterTime)
         {
             byte cmdId = 13;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                FliterTime = data_receievebuf[0];
+                FilterTime = data_receivebuf[0];
             }
 
             return ProCmd;
@@ -473,30 +473,30 @@ namespace UHFGateDemo
         /// <summary>
         /// Only the first two bytes carry values and the trailing two are always zero.
         /// </summary>
-        public int SetSyncMode(byte SyncMode, byte AlarArea)
+        public int SetSyncMode(byte SyncMode, byte AlarmArea)
         { 
             byte cmdId = 14;
             byte data_len = 4;
             byte[] data_sendbuf = new byte[data_len];
             data_sendbuf[0] = SyncMode;
-            data_sendbuf[1] = AlarArea;
+            data_sendbuf[1] = AlarmArea;
             data_sendbuf[2] = 0;
             data_sendbuf[3] = 0;
 
             return Gate.Device.ConfigureController(ComAddr, cmdId, data_len, data_sendbuf, FrmHandle);
         }
 
-        public int GetSyncMode(ref byte SyncMode, ref byte AlarArea)
+        public int GetSyncMode(ref byte SyncMode, ref byte AlarmArea)
         { 
             byte cmdId = 14;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                SyncMode = data_receievebuf[0];
-                AlarArea=data_receievebuf[1];
+                SyncMode = data_receivebuf[0];
+                AlarmArea=data_receivebuf[1];
             }
             return ProCmd;
         }
@@ -518,15 +518,15 @@ namespace UHFGateDemo
         {
             byte cmdId = 15;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                AccessCtrl = data_receievebuf[0];
-                BeforeTime = data_receievebuf[1];
-                AfterTime = data_receievebuf[2];
-                Relay1T = data_receievebuf[3];
+                AccessCtrl = data_receivebuf[0];
+                BeforeTime = data_receivebuf[1];
+                AfterTime = data_receivebuf[2];
+                Relay1T = data_receivebuf[3];
             }
             return ProCmd;
         }
@@ -545,12 +545,12 @@ namespace UHFGateDemo
         {
             byte cmdId = 30;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                InventoryType = data_receievebuf[0];
+                InventoryType = data_receivebuf[0];
             }
             return ProCmd;
         }
@@ -571,13 +571,13 @@ namespace UHFGateDemo
         {
             byte cmdId = 31;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                QValue =data_receievebuf[0];
-                Session =data_receievebuf[1];
+                QValue =data_receivebuf[0];
+                Session =data_receivebuf[1];
             }
             return ProCmd;
         }
@@ -597,13 +597,13 @@ namespace UHFGateDemo
         {
             byte cmdId = 32; 
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                FirstAddr = data_receievebuf[0];
-                Length = data_receievebuf[1];
+                FirstAddr = data_receivebuf[0];
+                Length = data_receivebuf[1];
             }
             return ProCmd;
         }
@@ -635,16 +635,16 @@ namespace UHFGateDemo
         {
             byte cmdId = 33;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                MaskEn = data_receievebuf[0];
-                MaskMem = data_receievebuf[1];
-                Array.Copy(data_receievebuf, 2, MaskAddr, 0, 2);
-                MaskLen = data_receievebuf[4];
-                Array.Copy(data_receievebuf, 5, MaskData, 0, 32);
+                MaskEn = data_receivebuf[0];
+                MaskMem = data_receivebuf[1];
+                Array.Copy(data_receivebuf, 2, MaskAddr, 0, 2);
+                MaskLen = data_receivebuf[4];
+                Array.Copy(data_receivebuf, 5, MaskData, 0, 32);
             }
             return ProCmd;
         }
@@ -667,14 +667,14 @@ namespace UHFGateDemo
         {
             byte cmdId = 34;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                FreqBand = data_receievebuf[0];
-                MaxFre = data_receievebuf[1];
-                MinFre = data_receievebuf[2];
+                FreqBand = data_receivebuf[0];
+                MaxFre = data_receivebuf[1];
+                MinFre = data_receivebuf[2];
             }
             return ProCmd;
         }
@@ -698,12 +698,12 @@ namespace UHFGateDemo
         {
             byte cmdId = 35;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                Array.Copy(data_receievebuf, 0, Power, 0, 8);
+                Array.Copy(data_receivebuf, 0, Power, 0, 8);
             }
             return ProCmd;
         }
@@ -731,15 +731,15 @@ namespace UHFGateDemo
         {
             byte cmdId = 50;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
            
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                 Array.Copy(data_receievebuf, 0, ipAddr, 0, 4);
-                 Array.Copy( data_receievebuf, 4, SubnetMask, 0, 4);
-                 Array.Copy(data_receievebuf, 8, wgAddr, 0, 4);
-                 dhcp = data_receievebuf[12];
+                 Array.Copy(data_receivebuf, 0, ipAddr, 0, 4);
+                 Array.Copy( data_receivebuf, 4, SubnetMask, 0, 4);
+                 Array.Copy(data_receivebuf, 8, wgAddr, 0, 4);
+                 dhcp = data_receivebuf[12];
             }
             
             return ProCmd;
@@ -749,7 +749,7 @@ namespace UHFGateDemo
         /// The payload order is server IP, server port, client port and then mode. This differs
         /// from the parameter order.
         /// </summary>
-        public int SetNetWorkConnection(byte[] SvripAddr, int SvrPOrt, byte ConnectionMode, int ClientPort)
+        public int SetNetWorkConnection(byte[] SvripAddr, int SvrPort, byte ConnectionMode, int ClientPort)
         {
             byte cmdId = 51;
             byte data_len = 9;
@@ -758,8 +758,8 @@ namespace UHFGateDemo
             Array.Copy(SvripAddr, 0, data_sendbuf, 0, 4);
             // Ports go high byte first. For example 6000 becomes 0x17, 0x70, that is 23 and 112.
             // Bits above 16 are dropped, so values over 65535 wrap.
-            data_sendbuf[4] =(byte)( SvrPOrt>>8);
-            data_sendbuf[5] =(byte)(SvrPOrt & 255);
+            data_sendbuf[4] =(byte)( SvrPort>>8);
+            data_sendbuf[5] =(byte)(SvrPort & 255);
             data_sendbuf[6] = (byte)(ClientPort>>8);
             data_sendbuf[7] = (byte)(ClientPort & 255);
             data_sendbuf[8] = ConnectionMode;
@@ -768,21 +768,21 @@ namespace UHFGateDemo
            
         }
 
-        public int GetNetWorkConnection(byte[] SvripAddr, ref int SvrPOrt, ref byte ConnectionMode, ref int ClientPort)
+        public int GetNetWorkConnection(byte[] SvripAddr, ref int SvrPort, ref byte ConnectionMode, ref int ClientPort)
         {
             byte cmdId = 51;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                Array.Copy(data_receievebuf, 0, SvripAddr, 0, 4);
+                Array.Copy(data_receivebuf, 0, SvripAddr, 0, 4);
                 // Rebuilds the big-endian ports, for example 23*256 + 112 = 6000. The results
                 // always fall in 0-65535.
-                SvrPOrt = data_receievebuf[4]*256 + data_receievebuf[5];
-                ClientPort = data_receievebuf[6] *256 + data_receievebuf[7];
-                ConnectionMode = data_receievebuf[8];                
+                SvrPort = data_receivebuf[4]*256 + data_receivebuf[5];
+                ClientPort = data_receivebuf[6] *256 + data_receivebuf[7];
+                ConnectionMode = data_receivebuf[8];                
             }
             return ProCmd;
         }
@@ -806,14 +806,14 @@ namespace UHFGateDemo
         {
             byte cmdId = 52;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
                 // Reassembles the big-endian timeout written by SetTimeoutAndReconnect.
-                TCPTimeOut =data_receievebuf[0] *256+data_receievebuf[1];
-                TCPReconnectMode = data_receievebuf[2];                
+                TCPTimeOut =data_receivebuf[0] *256+data_receivebuf[1];
+                TCPReconnectMode = data_receivebuf[2];                
             }
             return ProCmd;
         }
@@ -836,12 +836,12 @@ namespace UHFGateDemo
         {
             byte cmdId = 36;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
           
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                antenna = data_receievebuf[0];               
+                antenna = data_receivebuf[0];               
                 
             }
             return ProCmd;
@@ -863,13 +863,13 @@ namespace UHFGateDemo
         {
             byte cmdId = 37;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
           
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId,ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId,ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                rssi_phase = data_receievebuf[0];               
-                rfu= data_receievebuf[1];
+                rssi_phase = data_receivebuf[0];               
+                rfu= data_receivebuf[1];
             }
             return ProCmd;
         }
@@ -892,13 +892,13 @@ namespace UHFGateDemo
         {
             byte cmdId = 38; 
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
             
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
                 // Reads byte 3 to match the position SetRangeControll writes.
-                RangeControll =  data_receievebuf[3];
+                RangeControll =  data_receivebuf[3];
             }
             return ProCmd;
         }
@@ -921,13 +921,13 @@ namespace UHFGateDemo
         {
             byte cmdId = 54;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
-                Array.Copy(data_receievebuf, 0, dns1, 0, 4);
-                Array.Copy(data_receievebuf, 4, dns2, 0, 4);
+                Array.Copy(data_receivebuf, 0, dns1, 0, 4);
+                Array.Copy(data_receivebuf, 4, dns2, 0, 4);
             }
             return ProCmd;
         }
@@ -950,16 +950,16 @@ namespace UHFGateDemo
         {
             byte cmdId = 55;
             byte data_receiveLen = 255;
-            byte[] data_receievebuf = new byte[data_receiveLen];
+            byte[] data_receivebuf = new byte[data_receiveLen];
 
-            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receievebuf, FrmHandle);
+            int ProCmd = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref data_receiveLen, data_receivebuf, FrmHandle);
             if (ProCmd == 0)
             {
                 // The first reply byte gives the name length. HostDoname must have room for up to
                 // that many bytes, and it is left untouched when the length is 0.
-                length =  data_receievebuf[0];
+                length =  data_receivebuf[0];
                 if (length > 0)
-                    Array.Copy(data_receievebuf, 1, HostDoname, 0, length);                
+                    Array.Copy(data_receivebuf, 1, HostDoname, 0, length);                
             }
             return ProCmd;
         }

@@ -614,23 +614,23 @@ namespace UHFGateDemo
         /// <summary>
         /// 设置防抖时间
         /// </summary>
-        /// <param name="FliterTime"></param>
+        /// <param name="FilterTime"></param>
         /// <returns></returns>
-        public int SetFilterTime(byte FliterTime)
+        public int SetFilterTime(byte FilterTime)
         {
             byte cmdId = 13;
             byte DataLen = 1;
             byte[] Data = new byte[DataLen];
-            Data[0] = FliterTime;
+            Data[0] = FilterTime;
             return Gate.Device.ConfigureController(ComAddr, cmdId, DataLen, Data, FrmHandle);
         }
         
         /// <summary>
         /// 读取防抖时间
         /// </summary>
-        /// <param name="FliterTime"></param>
+        /// <param name="FilterTime"></param>
         /// <returns></returns>
-        public int GetFilterTime(ref byte FliterTime)
+        public int GetFilterTime(ref byte FilterTime)
         {
             byte cmdId = 13;
             byte DataLen = 255;
@@ -638,7 +638,7 @@ namespace UHFGateDemo
             int re = Gate.Device.GetControllerConfig(ComAddr, cmdId, ref DataLen, Data, FrmHandle);
             if (re == 0)
             {
-                FliterTime = Data[0];
+                FilterTime = Data[0];
             }
             return re;
         }
@@ -939,11 +939,11 @@ namespace UHFGateDemo
         /// 设置以太网链接
         /// </summary>
         /// <param name="SvripAddr"></param>
-        /// <param name="SvrPOrt"></param>
+        /// <param name="SvrPort"></param>
         /// <param name="ConnectionMode"></param>
         /// <param name="ClientPort"></param>
         /// <returns></returns>
-        public int SetNetWorkConnection(byte[] SvripAddr, int SvrPOrt, byte ConnectionMode, int ClientPort)
+        public int SetNetWorkConnection(byte[] SvripAddr, int SvrPort, byte ConnectionMode, int ClientPort)
         {
             byte cmdId = 51;
             byte DataLen = 9;
@@ -952,8 +952,8 @@ namespace UHFGateDemo
             // Both ports are written as big-endian 16-bit values, high byte first. For example,
             // 8080 (0x1F90) becomes 0x1F, 0x90. Bits above the low 16 are dropped by the byte
             // casts.
-            Data[4] = (byte)(SvrPOrt >> 8);
-            Data[5] = (byte)(SvrPOrt & 0XFF);
+            Data[4] = (byte)(SvrPort >> 8);
+            Data[5] = (byte)(SvrPort & 0XFF);
             Data[6] = (byte)(ClientPort >> 8);
             Data[7] = (byte)(ClientPort & 0XFF);
             // The connection mode comes last in the frame, after both ports, even though it is the
@@ -966,11 +966,11 @@ namespace UHFGateDemo
         /// 读取网络链接
         /// </summary>
         /// <param name="SvripAddr"></param>
-        /// <param name="SvrPOrt"></param>
+        /// <param name="SvrPort"></param>
         /// <param name="ConnectionMode"></param>
         /// <param name="ClientPort"></param>
         /// <returns></returns>
-        public int GetNetWorkConnection(byte[] SvripAddr, ref int SvrPOrt, ref byte ConnectionMode, ref int ClientPort)
+        public int GetNetWorkConnection(byte[] SvripAddr, ref int SvrPort, ref byte ConnectionMode, ref int ClientPort)
         {
             byte cmdId = 51;
             byte DataLen = 255;
@@ -981,7 +981,7 @@ namespace UHFGateDemo
                 Array.Copy(Data, 0, SvripAddr, 0, 4);
                 // This reverses the big-endian packing in SetNetWorkConnection: 0x1F, 0x90 gives
                 // 31 * 256 + 144 = 8080. Each port comes back in the range 0 to 65535.
-                SvrPOrt = Data[4] * 256 + Data[5];
+                SvrPort = Data[4] * 256 + Data[5];
                 ClientPort = Data[6] * 256 + Data[7];
                 ConnectionMode = Data[8];
             }
