@@ -444,7 +444,7 @@ namespace UHFGateDemo
                 {
                     // A device value outside the control's minimum and maximum throws, and the
                     // catch leaves the control unchanged.
-                    num_filterTime.Value = (decimal)btFilterTime;
+                    num_filterTime.Value = btFilterTime;
                 }
 
             }
@@ -885,7 +885,7 @@ namespace UHFGateDemo
                     txtSvrIp.Text = btDesIp[0] + "." + btDesIp[1] + "." + btDesIp[2] + "." + btDesIp[3];
                     txtSvrPort.Text = Convert.ToString(iDesPort, 10);
                     txtLoclPort.Text = Convert.ToString(iLocalPort, 10);
-                    com_contype.SelectedIndex = (int)btType;
+                    com_contype.SelectedIndex = btType;
                 }
             }
             catch (Exception ex)
@@ -925,7 +925,7 @@ namespace UHFGateDemo
                 if (fCmdRet == 0)
                 {
                     txtTimeout.Text = iTimeout.ToString();
-                    cbb_Reconnect.SelectedIndex = (int)btReconnect;
+                    cbb_Reconnect.SelectedIndex = btReconnect;
                 }
             }
             catch (Exception ex)

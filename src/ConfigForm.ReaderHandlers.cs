@@ -224,35 +224,35 @@ namespace UHFGateDemo
                         switch (ant)
                         {
                             case 0:
-                                txtloss1.Text = Convert.ToString(btrlLoss).ToString();
+                                txtloss1.Text = Convert.ToString(btrlLoss);
                                 this.txtloss1.Update();
                                 break;
                             case 1:
-                                txtloss2.Text = Convert.ToString(btrlLoss).ToString();
+                                txtloss2.Text = Convert.ToString(btrlLoss);
                                 this.txtloss2.Update();
                                 break;
                             case 2:
-                                txtloss3.Text = Convert.ToString(btrlLoss).ToString();
+                                txtloss3.Text = Convert.ToString(btrlLoss);
                                 this.txtloss3.Update();
                                 break;
                             case 3:
-                                txtloss4.Text = Convert.ToString(btrlLoss).ToString();
+                                txtloss4.Text = Convert.ToString(btrlLoss);
                                 this.txtloss4.Update();
                                 break;
                             case 4:
-                                txtloss5.Text = Convert.ToString(btrlLoss).ToString();
+                                txtloss5.Text = Convert.ToString(btrlLoss);
                                 this.txtloss5.Update();
                                 break;
                             case 5:
-                                txtloss6.Text = Convert.ToString(btrlLoss).ToString();
+                                txtloss6.Text = Convert.ToString(btrlLoss);
                                 this.txtloss6.Update();
                                 break;
                             case 6:
-                                txtloss7.Text = Convert.ToString(btrlLoss).ToString();
+                                txtloss7.Text = Convert.ToString(btrlLoss);
                                 this.txtloss7.Update();
                                 break;
                             case 7:
-                                txtloss8.Text = Convert.ToString(btrlLoss).ToString();
+                                txtloss8.Text = Convert.ToString(btrlLoss);
                                 this.txtloss8.Update();
                                 break;
                             default:

@@ -685,8 +685,7 @@ namespace UHFGateDemo
 		private string ByteArrayToHexString(byte[] data)
 		{
 			StringBuilder stringBuilder = new StringBuilder(data.Length * 3);
-			byte[] array = data;
-			foreach (byte b in array)
+			foreach (byte b in data)
 			{
 				stringBuilder.Append(Convert.ToString(b, 16).PadLeft(2, '0').PadRight(3, ' '));
 			}
@@ -734,7 +733,6 @@ namespace UHFGateDemo
 		/// </summary>
 		private void AddCmdLog(string CMD, string cmdStr, int cmdRet)
 		{
-			StatusBar1.Panels[0].Text = "";
 			StatusBar1.Panels[0].Text = DateTime.Now.ToLongTimeString() + " " + cmdStr + ": " + GetReturnCodeDesc(cmdRet);
 		}
 

@@ -404,7 +404,7 @@ namespace UHFGateDemo
                 s += "0";
             byte[] buffer = new byte[s.Length / 2];
             for (int i = 0; i < s.Length; i += 2)
-                buffer[i / 2] = (byte)Convert.ToByte(s.Substring(i, 2), 16);
+                buffer[i / 2] = Convert.ToByte(s.Substring(i, 2), 16);
             return buffer;
         } 
 
@@ -452,14 +452,7 @@ namespace UHFGateDemo
         /// <param name="cmdRet">return value of calling method</param>
         private void AddCmdLog(string CMD, string cmdStr, int cmdRet)
         {
-            try
-            {
-                StatusBar1.Panels[0].Text = string.Empty;
-                StatusBar1.Panels[0].Text = DateTime.Now.ToLongTimeString() + " " + cmdStr + ": " + GetReturnCodeDesc(cmdRet);
-            }
-            finally
-            {
-            }
+            StatusBar1.Panels[0].Text = DateTime.Now.ToLongTimeString() + " " + cmdStr + ": " + GetReturnCodeDesc(cmdRet);
         }
         
 		#endregion
@@ -590,7 +583,7 @@ namespace UHFGateDemo
                     // buttons disabled after a disconnect.
                     if (man.FrmHandle > 0)
                     {
-                        int iResult = Gate.Device.CloseSpecComPort(man.FrmHandle);
+                        Gate.Device.CloseSpecComPort(man.FrmHandle);
                         DisableButton();
                         man.isConnect = false;
                         man.FrmHandle = -1;
@@ -602,7 +595,7 @@ namespace UHFGateDemo
                 {
                     if (man.FrmHandle > 0)
                     {
-                        int iResult = Gate.Device.CloseNetPort(man.FrmHandle);
+                        Gate.Device.CloseNetPort(man.FrmHandle);
                         DisableButton();
                         man.isConnect = false;
                         man.FrmHandle = -1;
@@ -820,13 +813,12 @@ namespace UHFGateDemo
 
         private void btrefresh_Click(object sender, EventArgs e)
 		{
-            IntPtr ptrWnd = IntPtr.Zero;
             // The title must match the form's Text exactly. Otherwise the window is not found and
             // nothing is sent.
-            ptrWnd = FindWindow(null,"UHFGate DS902 Demo");
+            IntPtr ptrWnd = FindWindow(null,"UHFGate DS902 Demo");
 			if (ptrWnd != IntPtr.Zero)   //如果ptrWnd不是空指针
 			{
-				SendMessage(ptrWnd, WM_SENDCLEAR, (IntPtr)0, ""); //发送清空消息
+				SendMessage(ptrWnd, WM_SENDCLEAR, IntPtr.Zero, ""); //发送清空消息
 			}			
 		}
 
@@ -1047,7 +1039,7 @@ namespace UHFGateDemo
                 // ByteArrayToHexString.
                 string strInfo = strPc +","+ ByteArrayToHexString(btEpc) +","+ rssi +","+ phase +","+ freq +","+ ant;
 
-                SendMessage(ptrWnd1, WM_SENDTAG, (IntPtr)0, strInfo);
+                SendMessage(ptrWnd1, WM_SENDTAG, IntPtr.Zero, strInfo);
             }
         }
 
@@ -1112,7 +1104,7 @@ namespace UHFGateDemo
             string strInfo = strPc + "," + tagNum.ToString() +"," + EPCStr + "," + 
                 rssi + "," + phase + "," + freq + "," + ant;
 
-            SendMessage(ptrWnd1, WM_SENDEAS, (IntPtr)0, strInfo);
+            SendMessage(ptrWnd1, WM_SENDEAS, IntPtr.Zero, strInfo);
         }
 
 		private void parseMsg(int MsgType, int msgLen, byte[] Msg, IntPtr ptrWnd1)
@@ -1162,7 +1154,7 @@ namespace UHFGateDemo
                         strInfo += ",";
                         strInfo += onlineNum.ToString();
 
-                        SendMessage(ptrWnd1, WM_SENDPERSON, (IntPtr)0, strInfo);
+                        SendMessage(ptrWnd1, WM_SENDPERSON, IntPtr.Zero, strInfo);
                     }
                 }
                 else if (MsgType == 0x04)
@@ -1184,7 +1176,7 @@ namespace UHFGateDemo
                         strInfo += ",";
                         strInfo += occNum.ToString();
 
-                        SendMessage(ptrWnd1, WM_SENDIR, (IntPtr)0, strInfo);
+                        SendMessage(ptrWnd1, WM_SENDIR, IntPtr.Zero, strInfo);
                     }
                 }
                 else if (MsgType == 0x05)
@@ -1239,7 +1231,7 @@ namespace UHFGateDemo
                 + ":" + secD.ToString().PadLeft(2, '0')  
                 + ":" + miscsD.ToString().PadLeft(3, '0');            
 
-			MessageType[] tempList = new MessageType[256];
+			MessageType[] tempList;
 		    int subNum = 0;
 			// Swap the queue out under the lock and clear it, so parsing and the synchronous
 			// SendMessage calls run without blocking the reader thread.
@@ -1254,8 +1246,7 @@ namespace UHFGateDemo
 				this.curList.Clear();
 			}
 
-			IntPtr ptrWnd1 = IntPtr.Zero;
-            ptrWnd1 = FindWindow(null, "UHFGate DS902 Demo");
+			IntPtr ptrWnd1 = FindWindow(null, "UHFGate DS902 Demo");
 			for (int k = 0; k < subNum; k++)
 			{
 				MessageType m1 = tempList[k];

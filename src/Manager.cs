@@ -880,9 +880,9 @@ namespace UHFGateDemo
             byte data_len = 4;
             byte[] data_sendbuf = new byte[data_len];
             // The value sits in the last of four bytes and the first three are always zero.
-            data_sendbuf[0] = (byte)0;
-            data_sendbuf[1] = (byte)0;
-            data_sendbuf[2] = (byte)0;
+            data_sendbuf[0] = 0;
+            data_sendbuf[1] = 0;
+            data_sendbuf[2] = 0;
             data_sendbuf[3] = RangeControll;
             return Gate.Device.ConfigureController(ComAddr, cmdId, data_len, data_sendbuf, FrmHandle);
            
