@@ -45,7 +45,7 @@ namespace UHFGateDemo
         /// in this list as the grid row index for that tag. Any change that removes or reorders
         /// grid rows must change this list the same way.
         /// </summary>
-        List<string> mlist = new List<string>();//用于存储扫描到的卡号
+        List<string> epcList = new List<string>();//用于存储扫描到的卡号
         Button bt = new Button();   //用于显示和隐藏标签
         /// <summary>
         /// Guards curList, which the polling thread fills and the UI timer drains.
@@ -165,10 +165,10 @@ namespace UHFGateDemo
                 // Cells are number, tag, RSSI, phase, frequency, count, time. Count starts at "1"
                 // and is incremented in place on repeat reads.
                 string[] lines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), strEPC, "", "", "", "1", ti };
-                int index = mlist.IndexOf(strEPC);//ti显示扫描时间
+                int index = epcList.IndexOf(strEPC);//ti显示扫描时间
                 if (index == -1)//扫描到的卡号不存在
                 {
-                    mlist.Add(strEPC);
+                    epcList.Add(strEPC);
                     dataGridView1.Rows.Add(lines);
                 }
                 else//扫描到的卡号存在，则读取原有次数，并在原行上更新
@@ -216,9 +216,9 @@ namespace UHFGateDemo
                 }
                 string[] Easlines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), EASAlarm, "", "", "", Eas, Easti };
                 // EAS events always append a new row and never update an existing one, so repeated
-                // alarms each get their own line. The row takes its place in mlist, holding no EPC,
+                // alarms each get their own line. The row takes its place in epcList, holding no EPC,
                 // so that tag-to-row indexes stay aligned.
-                mlist.Add(null);
+                epcList.Add(null);
                 dataGridView1.Rows.Add(Easlines); break;
                 #endregion
                 #region     //人员计数消息更新
@@ -316,9 +316,9 @@ namespace UHFGateDemo
                     // reset.
                     lock (LockFlag) { curList.Clear(); }
                     msgList.Clear();
-                    // mlist is cleared together with the grid rows so that tag-to-row indexes stay
+                    // epcList is cleared together with the grid rows so that tag-to-row indexes stay
                     // aligned.
-                    mlist.Clear();
+                    epcList.Clear();
                     txtNum.Text = "0";//标签张数
                     txtTime.Text = "00:00:00";//扫描时间
                     txtOnline.Text = "0";	//在馆人数
@@ -362,10 +362,10 @@ namespace UHFGateDemo
 
                 // Same row layout as tag reads, with the RSSI cell filled in.
                 string[] invrssilines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), strinvEPC, weakRssi, "", "", "1", Invrssiti };
-                int indexInvRssi = mlist.IndexOf(strinvEPC);
+                int indexInvRssi = epcList.IndexOf(strinvEPC);
                 if (indexInvRssi == -1)
                 {
-                    mlist.Add(strinvEPC);
+                    epcList.Add(strinvEPC);
                     dataGridView1.Rows.Add(invrssilines);
                 }
                 else
@@ -411,7 +411,7 @@ namespace UHFGateDemo
                 string RSSI = Easrssiarray[3];
 
                 string[] Easrssilines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), strEASrssiTag, RSSI, "", "", strEPCoffset, Easrssiti };
-                mlist.Add(null);
+                epcList.Add(null);
                 dataGridView1.Rows.Add(Easrssilines); break;
                 #endregion
                 #region     //仿真相位消息
@@ -428,10 +428,10 @@ namespace UHFGateDemo
                 string PhaseValue = strInvPhaseArray[3];
                 string FreqValue = strInvPhaseArray[4];
                 string[] InvPhaseLines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), strPhaseEPC, RssiValue, PhaseValue, FreqValue, "1", strInvTime };
-                int index1 = mlist.IndexOf(strPhaseEPC);
+                int index1 = epcList.IndexOf(strPhaseEPC);
                 if (index1 == -1)
                 {
-                    mlist.Add(strPhaseEPC);
+                    epcList.Add(strPhaseEPC);
                     dataGridView1.Rows.Add(InvPhaseLines);
                 }
                 else
@@ -477,7 +477,7 @@ namespace UHFGateDemo
                 string EasPhaseValue = strEASPhaseArray[4];
                 string EasFreqValue = strEASPhaseArray[5];
                 string[] EASPhaseLines = new string[7] { (dataGridView1.Rows.Count + 1).ToString(), strEPCStatus, EasRssiValue, EasPhaseValue, EasFreqValue, strEASAlarm, EPCTime };
-                mlist.Add(null);
+                epcList.Add(null);
                 dataGridView1.Rows.Add(EASPhaseLines);
                 break;
                 #endregion

@@ -43,7 +43,7 @@ namespace UHFGateDemo
 		/// succeeds.
 		/// </summary>
 		private int fCmdRet = 0x30;//所有执行指令的返回值
-		private List<string> mlist = new List<string>();
+		private List<string> epcList = new List<string>();
 		private Button bt = new Button();
 
 		/// <summary>
@@ -144,13 +144,13 @@ namespace UHFGateDemo
                     temp[6] = "1";
                     temp[7] = times;
 
-                    // The position of an EPC in mlist is used as its grid row index. Every Add to
-                    // mlist must therefore pair with exactly one row added in the same order, and
+                    // The position of an EPC in epcList is used as its grid row index. Every Add to
+                    // epcList must therefore pair with exactly one row added in the same order, and
                     // both must be cleared together.
-                    int index = mlist.IndexOf(epc);
+                    int index = epcList.IndexOf(epc);
                     if (index == -1)
                     {
-                        mlist.Add(epc);
+                        epcList.Add(epc);
                         dataGridView1.Rows.Add(temp);
                     }
                     else
@@ -243,8 +243,8 @@ namespace UHFGateDemo
                     temp[5] = GetMsgField(msgBuffer, 6);
                     temp[6] = tdesc;
                     temp[7] = times;
-                    // An EAS row holds no EPC, but takes its place in mlist to keep the rows aligned.
-                    mlist.Add(null);
+                    // An EAS row holds no EPC, but takes its place in epcList to keep the rows aligned.
+                    epcList.Add(null);
                     dataGridView1.Rows.Add(temp);
 
                 }
@@ -357,11 +357,11 @@ namespace UHFGateDemo
             {
                 try
                 {
-                    // Clearing mlist together with the rows keeps the EPC-to-row mapping aligned.
+                    // Clearing epcList together with the rows keeps the EPC-to-row mapping aligned.
                     // Resetting beginTime restarts the elapsed-time display.
                     lock (LockFlag) { curList.Clear(); }
                     msgList.Clear();
-                    mlist.Clear();
+                    epcList.Clear();
 
                     txtNum.Text = "0";
                     txtTime.Text = "00:00:00";
