@@ -668,14 +668,14 @@ namespace UHFGateDemo
 			{
 				s += "0";
 			}
-			byte[] array = new byte[s.Length / 2];
-			int num = 0;
-			while (num < s.Length)
+			byte[] bytes = new byte[s.Length / 2];
+			int i = 0;
+			while (i < s.Length)
 			{
-				array[num / 2] = Convert.ToByte(s.Substring(num, 2), 16);
-				num += 2;
+				bytes[i / 2] = Convert.ToByte(s.Substring(i, 2), 16);
+				i += 2;
 			}
-			return array;
+			return bytes;
 		}
 
 		/// <summary>
@@ -738,7 +738,7 @@ namespace UHFGateDemo
 
 		private void SetControAddr_Click(object sender, EventArgs e)
 		{
-			byte b = 0;
+			byte newAddr = 0;
 			// An empty box sends nothing and logs nothing.
 			if (TextNewConAddr.Text.Length != 0)
 			{
@@ -746,14 +746,14 @@ namespace UHFGateDemo
 				{
 					// The input is read as hex. Anything above FF throws and is caught before any
 					// command is sent.
-					b = Convert.ToByte(TextNewConAddr.Text, 16);
-					fCmdRet = MainForm.man.SetControllAddr(b);
+					newAddr = Convert.ToByte(TextNewConAddr.Text, 16);
+					fCmdRet = MainForm.man.SetControllAddr(newAddr);
 					if (fCmdRet == 0)
 					{
 						// Every later command addresses the controller through ComAddr. It changes
 						// only once the controller has accepted the new address, so a rejected
 						// change keeps the old one in use.
-						MainForm.man.ComAddr = b;
+						MainForm.man.ComAddr = newAddr;
 					}
 				}
 				catch (Exception ex)
@@ -790,10 +790,10 @@ namespace UHFGateDemo
 		{
 			// The list index is sent as the mode code, so the list order must match the device's
 			// codes. With no selection, -1 becomes 255 in the default unchecked context.
-			byte b = (byte)com_mode.SelectedIndex;
+			byte mode = (byte)com_mode.SelectedIndex;
 			try
 			{
-				fCmdRet = MainForm.man.SetWorkMode(b);
+				fCmdRet = MainForm.man.SetWorkMode(mode);
 				if (fCmdRet == 0)
 				{
 					// The controller buffer is cleared after every accepted mode change. That
@@ -801,7 +801,7 @@ namespace UHFGateDemo
 					btClearControl_Click(null, null);
 					// Column 6 of the main grid shows a read count in mode 0 and the alarm state in
 					// every other mode, as the main window labels it on connecting.
-					if (b == 0)
+					if (mode == 0)
 					{
 						gbView1.Columns[6].HeaderText = "Count";
 					}
@@ -820,15 +820,15 @@ namespace UHFGateDemo
 
 		private void bt_ModeGet_Click(object sender, EventArgs e)
 		{
-			byte b = 0;
+			byte mode = 0;
 			try
 			{
-				fCmdRet = MainForm.man.GetWorkMode(ref b);
+				fCmdRet = MainForm.man.GetWorkMode(ref mode);
 				if (fCmdRet == 0)
 				{
 					// The device's mode code is used directly as the list index. A code past the
 					// last item throws and is caught after fCmdRet is already 0.
-					com_mode.SelectedIndex = b;
+					com_mode.SelectedIndex = mode;
 				}
 			}
 			catch (Exception ex)
@@ -840,19 +840,19 @@ namespace UHFGateDemo
 
 		private void btSetIR_Click(object sender, EventArgs e)
 		{
-			byte b = 0;
+			byte direction = 0;
 			try
 			{
 				// Right is sent as 0 and left as 1.
 				if (rb_r.Checked)
 				{
-					b = 0;
+					direction = 0;
 				}
 				else
 				{
-					b = 1;
+					direction = 1;
 				}
-				fCmdRet = MainForm.man.SetDirection(b);
+				fCmdRet = MainForm.man.SetDirection(direction);
 			}
 			catch (Exception ex)
 			{
@@ -1060,27 +1060,27 @@ namespace UHFGateDemo
 
 		private void btSetGPIO_Click(object sender, EventArgs e)
 		{
-			byte b = 0;
+			byte outputs = 0;
 			if (chk_gpo1.Checked)
 			{
 				// Outputs 1 to 4 map to bits 0 to 3. Checking outputs 1 and 3 sends 0x05.
-				b |= 1;
+				outputs |= 1;
 			}
 			if (chk_gpo2.Checked)
 			{
-				b |= 2;
+				outputs |= 2;
 			}
 			if (chk_gpo3.Checked)
 			{
-				b |= 4;
+				outputs |= 4;
 			}
 			if (chk_gpo4.Checked)
 			{
-				b |= 8;
+				outputs |= 8;
 			}
 			try
 			{
-				fCmdRet = Device.SetGPIO(MainForm.man.ComAddr, b, MainForm.man.FrmHandle);
+				fCmdRet = Device.SetGPIO(MainForm.man.ComAddr, outputs, MainForm.man.FrmHandle);
 			}
 			catch (Exception ex)
 			{
